@@ -1,0 +1,15 @@
+namespace Ixrovel.Web.Plurality
+{
+    public partial class Plurality_Publish
+    {
+        protected global::Ixrovel.Web.Controls.WebHead Header_plurality_person1;
+
+        protected global::System.Web.UI.WebControls.Repeater rp_JobType;
+
+        protected global::System.Web.UI.WebControls.Repeater RepJobProperty;
+
+        protected global::System.Web.UI.WebControls.Repeater rp_WorkPlaceArea;
+
+        protected global::Ixrovel.Web.Controls.Footer Footer1;
+    }
+}
