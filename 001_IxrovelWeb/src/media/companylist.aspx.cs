@@ -33,7 +33,7 @@ namespace Ixrovel.Web.media
             dbh.AddParameter("pagesize", AspNetPager1.PageSize);
             dbh.AddParameter("citycode", 1);
             dbh.AddParameter("parentid", 1);
-            System.Data.Common.DbParameter para = dbh.AddParameter("recordcount", DbType.Int32, ParameterDirection.Output);
+            System.Data.Common.DbParameter para = dbh.AddParameter("recordcount", DbType.Int32, System.Data.ParameterDirection.Output);
             Rep_newMediaList.DataSource = dbh.ExecuteDataSet("GetTwCompanyListNoPageBye", CommandType.StoredProcedure);
             Rep_newMediaList.DataBind();
             // Read this only after ExecuteDataSet, since the output parameter gets its value when

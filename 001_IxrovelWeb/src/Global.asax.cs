@@ -1,0 +1,8 @@
+using System.Web;
+
+namespace Ixrovel.Web
+{
+    public class Global : HttpApplication
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Ixrovel.BLL
+{
+    /// <summary>Companies.</summary>
+    public class ixrovel_Company
+    {
+    }
+}

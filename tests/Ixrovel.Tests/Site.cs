@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Http;
+using Ixrovel.DAL;
+
+namespace Ixrovel.Tests
+{
+    /// <summary>A browser on the started site (IXROVEL_URL, else http://127.0.0.1:8080), with its own cookies.</summary>
+    public class Site
+    {
+        public static readonly string Root = Environment.GetEnvironmentVariable("IXROVEL_URL") ?? "http://127.0.0.1:8080";
+        private readonly HttpClient client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = false });
+
+        public HttpResponseMessage Response { get; private set; }
+
+        public string Get(string path)
+        {
+            return Read(client.GetAsync(Root + path).Result);
+        }
+
+        public string Post(string path, params string[] fields)
+        {
+            return Post(path, new FormUrlEncodedContent(Pairs(fields)));
+        }
+
+        public string Post(string path, HttpContent content)
+        {
+            return Read(client.PostAsync(Root + path, content).Result);
+        }
+
+        private string Read(HttpResponseMessage response)
+        {
+            Response = response;
+            return response.Content.ReadAsStringAsync().Result;
+        }
+
+        public static List<KeyValuePair<string, string>> Pairs(string[] fields)
+        {
+            List<KeyValuePair<string, string>> pairs = new List<KeyValuePair<string, string>>();
+            for (int i = 0; i < fields.Length; i += 2)
+            {
+                pairs.Add(new KeyValuePair<string, string>(fields[i], fields[i + 1]));
+            }
+            return pairs;
+        }
+
+        /// <summary>Runs SQL on the site's database through the program's own DatabaseHelper.</summary>
+        public static object Sql(string sql)
+        {
+            return new DatabaseHelper().ExecuteScalar(sql, System.Data.CommandType.Text);
+        }
+    }
+}
