@@ -55,6 +55,45 @@ END;;
 DELIMITER ;
 
 -- ---------------------------------------------------------------- admin login and the admin pages (issue 6)
+DROP TABLE IF EXISTS ixrovel_Security_Group;
+CREATE TABLE ixrovel_Security_Group (
+  GroupId INT AUTO_INCREMENT PRIMARY KEY,
+  GroupName VARCHAR(100),
+  Setting VARCHAR(1000) NOT NULL DEFAULT '',
+  UpdateDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  Webid VARCHAR(200)
+);
+
+DROP TABLE IF EXISTS ixrovel_Security_Manage;
+CREATE TABLE ixrovel_Security_Manage (
+  Secid INT AUTO_INCREMENT PRIMARY KEY,
+  UserName VARCHAR(100) NOT NULL,
+  Password VARCHAR(100) NOT NULL,
+  GroupId INT,
+  Flag INT NOT NULL DEFAULT 1,
+  Mid INT NOT NULL,
+  LastIp VARCHAR(100),
+  LastDate DATETIME,
+  UpdateDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+DELIMITER ;;
+-- The admin account of that name on the site of that mid.
+DROP PROCEDURE IF EXISTS UP_SecurityManage_SecurityManageLogin;;
+CREATE PROCEDURE UP_SecurityManage_SecurityManageLogin(IN uName VARCHAR(100), IN mid INT, OUT ReturnValue INT)
+BEGIN
+  SELECT m.Secid, m.UserName, m.Password, m.GroupId, m.Flag FROM ixrovel_Security_Manage m WHERE m.UserName = uName AND m.Mid = mid;
+  SELECT COUNT(*) INTO ReturnValue FROM ixrovel_Security_Manage m WHERE m.UserName = uName AND m.Mid = mid;
+END;;
+
+-- The settings of an admin's security group.
+DROP PROCEDURE IF EXISTS UP_SecurityManage_GetSettingsBySid;;
+CREATE PROCEDURE UP_SecurityManage_GetSettingsBySid(IN secid INT, IN mid INT, OUT ReturnValue INT)
+BEGIN
+  SELECT g.Setting FROM ixrovel_Security_Manage m JOIN ixrovel_Security_Group g ON g.GroupId = m.GroupId WHERE m.Secid = secid AND m.Mid = mid;
+  SET ReturnValue = 0;
+END;;
+DELIMITER ;
 
 -- (end of issue 6)
 

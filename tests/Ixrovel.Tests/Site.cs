@@ -45,6 +45,22 @@ namespace Ixrovel.Tests
             return pairs;
         }
 
+        /// <summary>
+        /// Inserts an admin of the site whose security group holds these settings (comma-separated),
+        /// and logs it in through Admin/Login.aspx.
+        /// </summary>
+        public void LogInAdmin(string settings)
+        {
+            string name = "admin" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            DatabaseHelper dbh = new DatabaseHelper();
+            dbh.AddParameter("@setting", settings);
+            int group = Convert.ToInt32(dbh.ExecuteScalar("insert into ixrovel_Security_Group (GroupName, Setting) values ('test', @setting); select last_insert_id()", System.Data.CommandType.Text));
+            dbh.AddParameter("@name", name);
+            dbh.AddParameter("@group", group);
+            dbh.ExecuteNonQuery("insert into ixrovel_Security_Manage (UserName, Password, GroupId, Mid) values (@name, upper(md5('secret')), @group, 1)", System.Data.CommandType.Text);
+            Post("/Admin/Login.aspx", "username", name, "password", "secret");
+        }
+
         /// <summary>Runs SQL on the site's database through the program's own DatabaseHelper.</summary>
         public static object Sql(string sql)
         {

@@ -28,7 +28,7 @@ namespace Ixrovel.AppCode
             string settings = context.Session["AdminSetting"] as string;
             if (context.Session["adminname"] == null || settings == null || Array.IndexOf(settings.Split(','), setting) < 0)
             {
-                context.Response.Redirect("/Admin/Login.aspx", true);
+                context.Response.Redirect("/Admin/Login.aspx?ReturnUrl=" + HttpUtility.UrlEncode(context.Request.RawUrl), true);
             }
         }
 
