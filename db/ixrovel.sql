@@ -80,6 +80,138 @@ DELIMITER ;
 
 
 -- ---------------------------------------------------------------- part-time jobs (issue 9)
+-- Plurality_Publish's job classes: the top level (Class_ParentID 0) less 'qb', the "all" entry.
+DROP TABLE IF EXISTS ixrovel_JobClass_Class;
+CREATE TABLE ixrovel_JobClass_Class (
+  Class_ID INT AUTO_INCREMENT PRIMARY KEY,
+  Class_Name VARCHAR(50) NOT NULL,
+  Class_ParentID INT NOT NULL DEFAULT 0,
+  Class_PingYin VARCHAR(50)
+);
+INSERT INTO ixrovel_JobClass_Class (Class_ID, Class_Name, Class_ParentID, Class_PingYin) VALUES
+(1, '全部', 0, 'qb'), (2, '计算机/互联网', 0, 'jsj'), (3, '金融/银行', 0, 'jr'), (4, '仓储/物流', 0, 'cc'),
+(5, '贸易/销售', 0, 'my'), (6, '餐饮/服务', 0, 'cy'), (7, '教育/培训', 0, 'jy'), (8, '其他', 0, 'qt');
 
+-- Plurality_Publish's job properties: Class_Parent 9 of the system's classes.
+DROP TABLE IF EXISTS ixrovel_Class;
+CREATE TABLE ixrovel_Class (
+  Class_ID INT AUTO_INCREMENT PRIMARY KEY,
+  Class_Name VARCHAR(50) NOT NULL,
+  Class_Parent INT NOT NULL DEFAULT 0,
+  Class_Sys INT NOT NULL DEFAULT 1
+);
+INSERT INTO ixrovel_Class (Class_ID, Class_Name, Class_Parent, Class_Sys) VALUES
+(9, '工作性质', 0, 1), (10, '全职', 9, 1), (11, '兼职', 9, 1), (12, '实习', 9, 1);
+
+-- Plurality_PublishToCompany's lists: superID 0 the job types, 7 the job properties, 16 the degrees.
+DROP TABLE IF EXISTS Ixrovel_Category;
+CREATE TABLE Ixrovel_Category (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  name VARCHAR(50) NOT NULL,
+  superID INT NOT NULL DEFAULT 0
+);
+INSERT INTO Ixrovel_Category (id, name, superID) VALUES
+(1, '计算机/互联网', 0), (2, '金融/银行', 0), (3, '仓储/物流', 0), (4, '贸易/销售', 0), (5, '餐饮/服务', 0), (6, '教育/培训', 0),
+(8, '全职', 7), (9, '兼职', 7), (10, '实习', 7),
+(17, '初中', 16), (18, '高中', 16), (19, '大专', 16), (20, '本科', 16), (21, '硕士', 16), (22, '博士', 16);
+
+-- The places: the provinces (Parentid 0).
+DROP TABLE IF EXISTS ixrovel_System_Place;
+CREATE TABLE ixrovel_System_Place (
+  PID INT AUTO_INCREMENT PRIMARY KEY,
+  Parentid INT NOT NULL DEFAULT 0,
+  cnPlaceName VARCHAR(50) NOT NULL,
+  enPlaceName VARCHAR(50),
+  Orderid INT NOT NULL DEFAULT 0
+);
+INSERT INTO ixrovel_System_Place (PID, Parentid, cnPlaceName, enPlaceName, Orderid) VALUES
+(1, 0, '北京', 'Beijing', 1), (2, 0, '天津', 'Tianjin', 2), (3, 0, '河北', 'Hebei', 3), (4, 0, '山西', 'Shanxi', 4),
+(5, 0, '内蒙古', 'Inner Mongolia', 5), (6, 0, '辽宁', 'Liaoning', 6), (7, 0, '吉林', 'Jilin', 7), (8, 0, '黑龙江', 'Heilongjiang', 8),
+(9, 0, '上海', 'Shanghai', 9), (10, 0, '江苏', 'Jiangsu', 10), (11, 0, '浙江', 'Zhejiang', 11), (12, 0, '安徽', 'Anhui', 12),
+(13, 0, '福建', 'Fujian', 13), (14, 0, '江西', 'Jiangxi', 14), (15, 0, '山东', 'Shandong', 15), (16, 0, '河南', 'Henan', 16),
+(17, 0, '湖北', 'Hubei', 17), (18, 0, '湖南', 'Hunan', 18), (19, 0, '广东', 'Guangdong', 19), (20, 0, '广西', 'Guangxi', 20),
+(21, 0, '海南', 'Hainan', 21), (22, 0, '重庆', 'Chongqing', 22), (23, 0, '四川', 'Sichuan', 23), (24, 0, '贵州', 'Guizhou', 24),
+(25, 0, '云南', 'Yunnan', 25), (26, 0, '西藏', 'Tibet', 26), (27, 0, '陕西', 'Shaanxi', 27), (28, 0, '甘肃', 'Gansu', 28),
+(29, 0, '青海', 'Qinghai', 29), (30, 0, '宁夏', 'Ningxia', 30), (31, 0, '新疆', 'Xinjiang', 31), (32, 0, '香港', 'Hong Kong', 32),
+(33, 0, '澳门', 'Macao', 33), (34, 0, '台湾', 'Taiwan', 34);
+
+-- The companies' part-time jobs.
+DROP TABLE IF EXISTS ixrovel_Company_Plurality;
+CREATE TABLE ixrovel_Company_Plurality (
+  Pluid INT AUTO_INCREMENT PRIMARY KEY,
+  Comid INT NOT NULL DEFAULT 0,
+  Username VARCHAR(50),
+  JobName VARCHAR(50),
+  JobProperty INT NOT NULL DEFAULT 0,
+  JobType INT NOT NULL DEFAULT 0,
+  WorkPlace VARCHAR(50),
+  JobDesc VARCHAR(100),
+  Treatment VARCHAR(30),
+  ValidityDays INT NOT NULL DEFAULT 0,
+  Linkman VARCHAR(50),
+  Phone VARCHAR(30),
+  Email VARCHAR(30),
+  JobFlag INT NOT NULL DEFAULT 0,
+  CreateDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  UpdateDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  VisitNum INT NOT NULL DEFAULT 0,
+  ViewWeb VARCHAR(50),
+  Webid INT NOT NULL DEFAULT 0,
+  Subid INT NOT NULL DEFAULT 0
+);
+
+-- The persons' part-time wishes.
+DROP TABLE IF EXISTS Ixrovel_Person_Plurality;
+CREATE TABLE Ixrovel_Person_Plurality (
+  Pluid INT AUTO_INCREMENT PRIMARY KEY,
+  Perid INT NOT NULL DEFAULT 0,
+  Username VARCHAR(100),
+  JobName VARCHAR(100),
+  JobType INT NOT NULL DEFAULT 0,
+  JobProperty INT NOT NULL DEFAULT 0,
+  WorkPlace VARCHAR(100),
+  ValidityDays INT NOT NULL DEFAULT 0,
+  Treatment VARCHAR(100),
+  MyDesc VARCHAR(4000),
+  Linkman VARCHAR(100),
+  Phone VARCHAR(100),
+  Email VARCHAR(100),
+  Flag INT NOT NULL DEFAULT 0,
+  CreateDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  UpdateDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  VisitNum INT NOT NULL DEFAULT 0,
+  ViewWeb VARCHAR(100),
+  Webid INT NOT NULL DEFAULT 0,
+  Subid INT NOT NULL DEFAULT 0,
+  Sex INT NOT NULL DEFAULT 0,
+  Degree INT NOT NULL DEFAULT 0
+);
+
+DROP PROCEDURE IF EXISTS UP_CompanyPlurality_AddCompanyPlurality;
+DROP PROCEDURE IF EXISTS Pro_AddPlurality;
+DELIMITER ;;
+-- Adds a company's part-time job; ReturnValue is the new job's id.
+CREATE PROCEDURE UP_CompanyPlurality_AddCompanyPlurality(IN JobName VARCHAR(50), IN JobType INT, IN JobProperty INT,
+  IN WorkPlace VARCHAR(50), IN ValidityDays INT, IN Treatment VARCHAR(30), IN JobDesc VARCHAR(100), IN Linkman VARCHAR(50),
+  IN Phone VARCHAR(30), IN Email VARCHAR(30), IN ViewWeb VARCHAR(50), IN Comid INT, IN UserName VARCHAR(50), OUT ReturnValue INT)
+BEGIN
+  INSERT INTO ixrovel_Company_Plurality (Comid, Username, JobName, JobProperty, JobType, WorkPlace, JobDesc, Treatment,
+    ValidityDays, Linkman, Phone, Email, ViewWeb)
+  VALUES (Comid, UserName, JobName, JobProperty, JobType, WorkPlace, JobDesc, Treatment, ValidityDays, Linkman, Phone, Email, ViewWeb);
+  SET ReturnValue = LAST_INSERT_ID();
+END;;
+
+-- Adds a person's part-time wish.
+CREATE PROCEDURE Pro_AddPlurality(IN Username VARCHAR(100), IN JobName VARCHAR(100), IN JobType INT, IN JobProperty INT,
+  IN WorkPlace VARCHAR(100), IN ValidityDays INT, IN Treatment VARCHAR(100), IN MyDesc VARCHAR(4000), IN Linkman VARCHAR(100),
+  IN Phone VARCHAR(100), IN Email VARCHAR(100), IN ViewWeb VARCHAR(100), IN Perid INT, IN Webid INT, IN Subid INT,
+  IN Sex INT, IN Degree INT)
+BEGIN
+  INSERT INTO Ixrovel_Person_Plurality (Perid, Username, JobName, JobType, JobProperty, WorkPlace, ValidityDays, Treatment,
+    MyDesc, Linkman, Phone, Email, ViewWeb, Webid, Subid, Sex, Degree)
+  VALUES (Perid, Username, JobName, JobType, JobProperty, WorkPlace, ValidityDays, Treatment, MyDesc, Linkman, Phone, Email,
+    ViewWeb, Webid, Subid, Sex, Degree);
+END;;
+DELIMITER ;
 -- (end of issue 9)
 

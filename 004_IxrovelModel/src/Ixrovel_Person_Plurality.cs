@@ -154,6 +154,11 @@ namespace Ixrovel.Model
 			set{ viewWeb=value;}
 			get{return viewWeb;}
 		}
+		/// <summary>
+		/// The person's sex and degree, as Plurality_PublishToCompany sets them.
+		/// </summary>
+		public int Sex { get; set; }
+		public int Degree { get; set; }
 		#endregion Model
 
 	}

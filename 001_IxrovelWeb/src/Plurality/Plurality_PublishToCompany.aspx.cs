@@ -100,7 +100,7 @@ namespace Ixrovel.Web.Plurality
             //插入系统信息
 
 
-            if (dbh.ExecuteNonQuery("Pro_AddPlurality", CommandType.StoredProcedure) > 0)
+            if (dbh.ExecuteNonQuery("Pro_AddPlurality", CommandType.StoredProcedure) <= 0)
             {
                 WebMessageBox.Show("抱歉！添加失败！", "javascript:history.go(-1);");
             }
