@@ -109,6 +109,86 @@ DELIMITER ;
 
 
 -- ---------------------------------------------------------------- admin: persons and news (issue 7)
+-- The job seekers: FlagAdv is the admin's talent tag (Person_Advance1); ShowmeFlag the state of
+-- their recommendation (Person_Showme1: 1 recommended until ShowmeEndDate, 0 not recommended,
+-- 3 refused; null never asked for).
+DROP TABLE IF EXISTS ixrovel_Person_Basic;
+CREATE TABLE ixrovel_Person_Basic (
+  Perid INT AUTO_INCREMENT PRIMARY KEY,
+  UserName VARCHAR(100),
+  Webid INT NOT NULL DEFAULT 1,
+  Subid INT NOT NULL DEFAULT 0,
+  FlagAdv INT NOT NULL DEFAULT 0,
+  ShowmeFlag INT,
+  ShowmeEndDate DATETIME,
+  UpdateDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+-- The news, with the columns new_top's given SQL names.
+DROP TABLE IF EXISTS information;
+CREATE TABLE information (
+  informationid INT AUTO_INCREMENT PRIMARY KEY,
+  informationname VARCHAR(200),
+  addtime DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  checkout INT NOT NULL DEFAULT 0,
+  imgurl VARCHAR(200),
+  xianqing TEXT,
+  informationcolumn VARCHAR(100),
+  hot INT NOT NULL DEFAULT 0,
+  mainTop INT NOT NULL DEFAULT 0,
+  ReadTimes INT NOT NULL DEFAULT 0,
+  webid INT NOT NULL DEFAULT 1,
+  subid INT NOT NULL DEFAULT 0
+);
+
+DELIMITER ;;
+-- One page of the site's job seekers, newest first, with their number.
+DROP PROCEDURE IF EXISTS UP_Person_GetAdvance;;
+CREATE PROCEDURE UP_Person_GetAdvance(IN PageSize INT, IN PageIndex INT, OUT count INT, IN webid VARCHAR(10), IN subid VARCHAR(10), OUT ReturnValue INT)
+BEGIN
+  DECLARE skip INT DEFAULT (GREATEST(PageIndex, 1) - 1) * PageSize;
+  SELECT COUNT(*) INTO count FROM ixrovel_Person_Basic p WHERE p.Webid = webid AND p.Subid = subid;
+  SELECT p.Perid, p.UserName, p.FlagAdv, p.UpdateDate FROM ixrovel_Person_Basic p
+  WHERE p.Webid = webid AND p.Subid = subid ORDER BY p.Perid DESC LIMIT skip, PageSize;
+  SET ReturnValue = 0;
+END;;
+
+-- Tags the job seekers of the comma-separated ids; ReturnValue: the rows tagged.
+DROP PROCEDURE IF EXISTS UP_Person_Advance_Flag;;
+CREATE PROCEDURE UP_Person_Advance_Flag(IN PeridChain VARCHAR(1000), OUT ReturnValue INT)
+BEGIN
+  UPDATE ixrovel_Person_Basic p SET p.FlagAdv = 1 WHERE FIND_IN_SET(p.Perid, PeridChain);
+  SET ReturnValue = ROW_COUNT();
+END;;
+
+-- Untags them; ReturnValue: the rows untagged.
+DROP PROCEDURE IF EXISTS UP_Person_Advance_NoFlag;;
+CREATE PROCEDURE UP_Person_Advance_NoFlag(IN PeridChain VARCHAR(1000), OUT ReturnValue INT)
+BEGIN
+  UPDATE ixrovel_Person_Basic p SET p.FlagAdv = 0 WHERE FIND_IN_SET(p.Perid, PeridChain);
+  SET ReturnValue = ROW_COUNT();
+END;;
+
+-- One page of the site's job seekers in the recommendation (any ShowmeFlag), newest first,
+-- with their number.
+DROP PROCEDURE IF EXISTS UP_Person_GetShowme;;
+CREATE PROCEDURE UP_Person_GetShowme(IN PageSize INT, IN PageIndex INT, OUT count INT, IN webid VARCHAR(10), IN subid VARCHAR(10), OUT ReturnValue INT)
+BEGIN
+  DECLARE skip INT DEFAULT (GREATEST(PageIndex, 1) - 1) * PageSize;
+  SELECT COUNT(*) INTO count FROM ixrovel_Person_Basic p WHERE p.Webid = webid AND p.Subid = subid AND p.ShowmeFlag IS NOT NULL;
+  SELECT p.Perid, p.UserName, p.ShowmeFlag, p.ShowmeEndDate, p.UpdateDate FROM ixrovel_Person_Basic p
+  WHERE p.Webid = webid AND p.Subid = subid AND p.ShowmeFlag IS NOT NULL ORDER BY p.Perid DESC LIMIT skip, PageSize;
+  SET ReturnValue = 0;
+END;;
+
+-- Cancels the recommendation of the comma-separated ids; ReturnValue: the rows cancelled.
+DROP PROCEDURE IF EXISTS UP_Person_Basic_NoShowmeFlag;;
+CREATE PROCEDURE UP_Person_Basic_NoShowmeFlag(IN PeridChain VARCHAR(1000), OUT ReturnValue INT)
+BEGIN
+  UPDATE ixrovel_Person_Basic p SET p.ShowmeFlag = 0 WHERE FIND_IN_SET(p.Perid, PeridChain);
+  SET ReturnValue = ROW_COUNT();
+END;;
+DELIMITER ;
 
 -- (end of issue 7)
 
