@@ -115,6 +115,64 @@ DELIMITER ;
 
 -- ---------------------------------------------------------------- admin: open-platform sync (issue 8)
 
+-- The open-platform sync parameters: one row. xmlfilename is the file taken from the open
+-- platform's server (appSettings OpenPlatformUrl); md5Result, platform_count and updatedate are
+-- the MD5 (as a number), the entry count and the time of the last file stored; the timer syncs
+-- addtime minutes after updatedate, then every addtime minutes.
+DROP TABLE IF EXISTS lwtbl_baidu_open_param;
+CREATE TABLE lwtbl_baidu_open_param (
+  platform_count INT NOT NULL DEFAULT 0,
+  xmlfilename VARCHAR(200) NOT NULL DEFAULT '',
+  updatedate VARCHAR(50) NOT NULL DEFAULT '',
+  addtime INT NOT NULL DEFAULT 1440,
+  md5Result INT NOT NULL DEFAULT 0
+);
+INSERT INTO lwtbl_baidu_open_param (platform_count, xmlfilename, updatedate, addtime, md5Result)
+VALUES (0, 'jobs.xml', DATE_FORMAT(NOW(), '%Y-%m-%d %H:%i:%s'), 1440, 0);
+
+-- The jobs taken from the open platform.
+DROP TABLE IF EXISTS lwtbl_job;
+CREATE TABLE lwtbl_job (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  node_id INT NOT NULL DEFAULT 0,
+  tg_id INT NOT NULL DEFAULT 0,
+  title VARCHAR(200),
+  addtime DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+-- The action log: notices to the statistics server (action 2: the open-platform interface
+-- service), with the result the server writes back.
+DROP TABLE IF EXISTS lwtbl_action_info;
+CREATE TABLE lwtbl_action_info (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  action INT NOT NULL,
+  action_info VARCHAR(500),
+  addtime DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  adduser VARCHAR(100),
+  result_info VARCHAR(500)
+);
+
+DELIMITER ;;
+-- One page of an action's log, newest first, with the number of its entries.
+DROP PROCEDURE IF EXISTS sp_action_page_show;;
+CREATE PROCEDURE sp_action_page_show(IN PageSize INT, IN Page INT, IN Action INT, OUT PageCount INT)
+BEGIN
+  DECLARE skip INT DEFAULT (GREATEST(Page, 1) - 1) * PageSize;
+  SELECT COUNT(*) INTO PageCount FROM lwtbl_action_info a WHERE a.action = Action;
+  SELECT a.id, a.action_info, a.addtime, a.adduser, a.result_info
+  FROM lwtbl_action_info a WHERE a.action = Action ORDER BY a.id DESC LIMIT skip, PageSize;
+END;;
+
+-- Adds an info to an action's log, unless the same info is still waiting there for its result.
+DROP PROCEDURE IF EXISTS PROC_STRICT_REPETITION_ADD_INFO;;
+CREATE PROCEDURE PROC_STRICT_REPETITION_ADD_INFO(IN action INT, IN message VARCHAR(500))
+BEGIN
+  INSERT INTO lwtbl_action_info (action, action_info)
+  SELECT action, message FROM DUAL
+  WHERE NOT EXISTS (SELECT 1 FROM lwtbl_action_info a WHERE a.action = action AND a.action_info = message AND a.result_info IS NULL);
+END;;
+DELIMITER ;
+
 -- (end of issue 8)
 
 
