@@ -95,6 +95,74 @@ BEGIN
 END;;
 DELIMITER ;
 
+-- The flags row of each site (M_ID), shown and saved by Admin/setFlag.aspx.
+DROP TABLE IF EXISTS ixrovel_system_flag;
+CREATE TABLE ixrovel_system_flag (
+  M_ID INT PRIMARY KEY,
+  GradeCertPattern INT NOT NULL DEFAULT 0,
+  cert_pattern INT NOT NULL DEFAULT 0,
+  nWeCwKXKpqz8Oiav INT NOT NULL DEFAULT 0,
+  pG5gnSuB5Mm9IPHh INT NOT NULL DEFAULT 0
+);
+INSERT INTO ixrovel_system_flag (M_ID) VALUES (1);
+
+-- The companies' feedback: the company (Comid) and its account (UserName).
+DROP TABLE IF EXISTS ixrovel_Company_FeedBack;
+CREATE TABLE ixrovel_Company_FeedBack (
+  Id INT AUTO_INCREMENT PRIMARY KEY,
+  Comid INT NOT NULL,
+  UserName VARCHAR(100) NOT NULL,
+  Content VARCHAR(2000),
+  AddTime DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+-- The companies' shared media, audited (passFlag 1, cancelled -1) and recommended (isTuijian) by
+-- Admin/company_media.aspx; flag 1 is shared.
+DROP TABLE IF EXISTS t_company_medialist;
+CREATE TABLE t_company_medialist (
+  ID INT AUTO_INCREMENT PRIMARY KEY,
+  comid INT NOT NULL,
+  title VARCHAR(200),
+  src VARCHAR(200),
+  flag INT NOT NULL DEFAULT 1,
+  passFlag INT NOT NULL DEFAULT 0,
+  isTuijian INT NOT NULL DEFAULT 0,
+  addtime DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+DELIMITER ;;
+-- A company's feedback, newest first.
+DROP PROCEDURE IF EXISTS Com_Feedback_List;;
+CREATE PROCEDURE Com_Feedback_List(IN Comid INT)
+BEGIN
+  SELECT f.Id, f.Comid, f.UserName, f.Content, f.AddTime FROM ixrovel_Company_FeedBack f WHERE f.Comid = Comid ORDER BY f.Id DESC;
+END;;
+
+-- One page of the feedback of an account between two dates (each left out when empty, the end
+-- day included), newest first, with the number of them.
+DROP PROCEDURE IF EXISTS proc_Company_FeedBack_Search;;
+CREATE PROCEDURE proc_Company_FeedBack_Search(IN size INT, IN pageIndex INT, OUT total INT, IN Supplier VARCHAR(100), IN BeginTime VARCHAR(30), IN EndTime VARCHAR(30))
+BEGIN
+  DECLARE skip INT DEFAULT (GREATEST(pageIndex, 1) - 1) * size;
+  SELECT COUNT(*) INTO total FROM ixrovel_Company_FeedBack f
+  WHERE (Supplier = '' OR f.UserName = Supplier) AND (BeginTime = '' OR f.AddTime >= BeginTime) AND (EndTime = '' OR f.AddTime < DATE_ADD(EndTime, INTERVAL 1 DAY));
+  SELECT f.Id, f.Comid, f.UserName, f.Content, f.AddTime FROM ixrovel_Company_FeedBack f
+  WHERE (Supplier = '' OR f.UserName = Supplier) AND (BeginTime = '' OR f.AddTime >= BeginTime) AND (EndTime = '' OR f.AddTime < DATE_ADD(EndTime, INTERVAL 1 DAY))
+  ORDER BY f.Id DESC LIMIT skip, size;
+END;;
+
+-- One page of the media of that flag (1: shared), newest first, with the number of them.
+DROP PROCEDURE IF EXISTS p_NetStream_InfoCommon_NewMedia_Share_GetList;;
+CREATE PROCEDURE p_NetStream_InfoCommon_NewMedia_Share_GetList(IN pageindex INT, IN pagesize INT, IN flag INT, OUT TotalRowCount INT)
+BEGIN
+  DECLARE skip INT DEFAULT (GREATEST(pageindex, 1) - 1) * pagesize;
+  SELECT COUNT(*) INTO TotalRowCount FROM t_company_medialist m WHERE m.flag = flag;
+  SELECT m.ID, m.comid, m.title, m.src, m.passFlag, m.isTuijian, m.addtime, c.CompanyName
+  FROM t_company_medialist m LEFT JOIN Ixrovel_Company_Info c ON c.cid = m.comid
+  WHERE m.flag = flag ORDER BY m.ID DESC LIMIT skip, pagesize;
+END;;
+DELIMITER ;
+
 -- (end of issue 6)
 
 

@@ -11,5 +11,32 @@ namespace Ixrovel.Tests
             Assert.Contains("alert(", site.Post("/Admin/Login.aspx", "username", "nobody", "password", "wrong"));
             Assert.Null(site.Response.Headers.Location);
         }
+
+        [Fact]
+        public void CheckSettingSendsAVisitorWithNoLoginToTheLogin()
+        {
+            Site site = new Site();
+            site.Get("/Admin/setFlag.aspx");
+            Assert.StartsWith("/Admin/Login.aspx?ReturnUrl=", site.Response.Headers.Location.OriginalString);
+        }
+
+        [Fact]
+        public void CheckSettingRefusesAnAdminWithoutTheSetting()
+        {
+            Site site = new Site();
+            // A setting that only begins like the page's one is not that setting.
+            site.LogInAdmin("Company_FeedBack,0010001");
+            site.Get("/Admin/setFlag.aspx");
+            Assert.StartsWith("/Admin/Login.aspx?ReturnUrl=", site.Response.Headers.Location.OriginalString);
+        }
+
+        [Fact]
+        public void AnAdminLogsInAndReachesAPageOfItsSetting()
+        {
+            Site site = new Site();
+            site.LogInAdmin("176987,00100019");
+            Assert.Contains("name=\"gradeId\"", site.Get("/Admin/setFlag.aspx"));
+            Assert.Equal(System.Net.HttpStatusCode.OK, site.Response.StatusCode);
+        }
     }
 }

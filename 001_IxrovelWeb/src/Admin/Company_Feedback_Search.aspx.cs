@@ -58,7 +58,7 @@ namespace Ixrovel.Web.Admin
         {
             dbh.AddParameter("@size", AspNetPager1.PageSize);
             dbh.AddParameter("@pageIndex", page);
-            DbParameter total = dbh.AddParameter("@total", DbType.Int32, ParameterDirection.Output);
+            DbParameter total = dbh.AddParameter("@total", DbType.Int32, System.Data.ParameterDirection.Output);
             dbh.AddParameter("@Supplier", marker);
             dbh.AddParameter("@BeginTime", begintime);
             dbh.AddParameter("@EndTime", endtime);

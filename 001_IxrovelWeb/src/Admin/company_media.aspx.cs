@@ -156,7 +156,7 @@ public class company_media : System.Web.UI.Page
          pageindex -- 页码
 pagesize --每页记录数
           */
-        DbParameter outTotalRows = dbh.AddParameter("TotalRowCount", DbType.Int32, ParameterDirection.Output);
+        DbParameter outTotalRows = dbh.AddParameter("TotalRowCount", DbType.Int32, System.Data.ParameterDirection.Output);
         Rep_newMediaList.DataSource = dbh.ExecuteDataSet("[p_NetStream_InfoCommon_NewMedia_Share_GetList]", CommandType.StoredProcedure);
       
         Rep_newMediaList.DataBind();

@@ -24,7 +24,7 @@ namespace Ixrovel.Web.Admin
             Ixrovel.AppCode.PublicMethod.CheckSetting("00100019", this.Context);
             if (!IsPostBack)
             {
-                  int? tsm = DataHelper.mainInit.MID;
+                  int? tsm = DataHelper.mainInit.Mid;
                 wsf = wad.getFlag(tsm);
             }
             if (Request.HttpMethod == "POST")
@@ -40,7 +40,7 @@ namespace Ixrovel.Web.Admin
                 dbh.AddParameter("@cert_pattern", certPattern);
                 dbh.AddParameter("@nWeCwKXKpqz8Oiav", mustFlag);
                 dbh.AddParameter("@pG5gnSuB5Mm9IPHh", stopFlag);
-                dbh.AddParameter("@M_ID", DataHelper.mainInit.MID);
+                dbh.AddParameter("@M_ID", DataHelper.mainInit.Mid);
             
                // Only the active unit's row is updated, so when no row has this M_ID nothing
                // changes and no confirmation appears.
