@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Starts the site: MariaDB with the schema, the build, fastcgi-mono-server4 on 127.0.0.1:$FCGI_PORT
-# behind nginx on 127.0.0.1:$PORT (default 8080). scripts/stop.sh stops it.
+# behind nginx on 127.0.0.1:$PORT (default 8080), and the open platform's stand-in on 127.0.0.1:7080
+# (web.config's OpenPlatformUrl). scripts/stop.sh stops them.
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
 PORT=${PORT:-8080}
@@ -41,6 +42,8 @@ export MONO_IOMAP=all
 nohup fastcgi-mono-server4 /applications=/:$web/ /socket=tcp:127.0.0.1:$FCGI_PORT /printlog=false > "$run/fastcgi.log" 2>&1 &
 echo $! > "$run/fastcgi.pid"
 nginx -c "$run/nginx.conf"
+nohup mono "$root/stubs/OpenPlatform/bin/OpenPlatform.exe" http://127.0.0.1:7080/ > "$run/openplatform.log" 2>&1 &
+echo $! > "$run/openplatform.pid"
 for _ in $(seq 120); do
   code=$(curl -s -o /dev/null -w '%{http_code}' "http://127.0.0.1:$PORT/media/companylist.aspx" || true)
   [ "$code" = 200 ] && { echo "site on http://127.0.0.1:$PORT/"; exit 0; }
