@@ -63,8 +63,8 @@ namespace Ixrovel.Web.index
             DataTable dt = ib.GetIndexPagePosition(pm);
             for (int i = 0; i < dt.Rows.Count; i++)
             {
-                this.pub_AdImg[i] = dt.Rows[i]["ImgPath"] as String;
-                this.pub_AdUrl[i] = dt.Rows[i]["ToURL"] as String;
+                this.pub_AdImg[i] = dt.Rows[i]["AdImg"] as String;
+                this.pub_AdUrl[i] = dt.Rows[i]["AdUrl"] as String;
             }
 
             //热门职位
@@ -142,7 +142,7 @@ namespace Ixrovel.Web.index
                 int Count = 0;
                 try { Count = Convert.ToInt32(this.lbl_links.Text); }
                 catch { Count = 48; }
-                UP_OtherAds_GetLinksOrFriend upLinksNew = new UP_OtherAds_GetLinksOrFriend(" top " + Count, " AddDate desc ", this.WebId, this.SubId);
+                UP_OtherAds_GetLinksOrFriend upLinksNew = new UP_OtherAds_GetLinksOrFriend("" + Count, "Links", this.WebId, this.SubId);
                 lit_Link_New.DataSource = ib.GetLinksOrFriend(upLinksNew);
                 lit_Link_New.DataBind();
             }
@@ -268,7 +268,7 @@ namespace Ixrovel.Web.index
                 case "2":
                     publicAjax pAjax = new publicAjax();
                     string logRet = pAjax.CompanyLogin(this.Request, this.Session);
-                    if (!logRet.Equals("success"))
+                    if (logRet.Equals("{\"success\":true}"))
                     {
                         IsLogin();
                     }

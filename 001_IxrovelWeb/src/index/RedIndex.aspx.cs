@@ -206,7 +206,7 @@ namespace Ixrovel.Web.index
 
                 }
             }
-            if (Session["CompanyID"] == null && null != Session["PersonID"])
+            if (Session["CompanyID"] != null && null == Session["PersonID"])
             {
                 PerLogin.Style["display"] = "none";
                 ComLogin.Style["display"] = "";
@@ -253,7 +253,7 @@ namespace Ixrovel.Web.index
                     //企業用戶登陸                    
                     publicAjax pbAjax = new publicAjax();
                     string msg = pbAjax.CompanyLogin(Request, Session);
-                    if (msg.Equals("{\"success\":true}"))
+                    if (!msg.Equals("{\"success\":true}"))
                     {
                         Ixrovel.AppCode.WebMessageBox.Show("帐号或密码错误！");
                         return;
