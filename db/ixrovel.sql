@@ -171,15 +171,19 @@ DELIMITER ;
 -- ---------------------------------------------------------------- home pages (issue 4)
 -- Accounts. Passwords are the MD5 hex of the password (FormsAuthentication's, upper case; the
 -- collation compares it without case). A company's account is keyed by the cid of
--- Ixrovel_Company_Info. FlagAdv marks a person for the headhunters' list, ShowmeFlag for the
--- showcase.
+-- Ixrovel_Company_Info. A person's FlagAdv is the admin's talent tag (Person_Advance1), which
+-- puts him on the headhunters' list; ShowmeFlag the state of his recommendation (Person_Showme1,
+-- the showcase: 1 recommended until ShowmeEndDate, 0 not recommended, 3 refused; null never asked
+-- for).
 DROP TABLE IF EXISTS ixrovel_Person_Account;
 CREATE TABLE ixrovel_Person_Account (
   Perid INT AUTO_INCREMENT PRIMARY KEY,
   Username VARCHAR(30) NOT NULL,
-  Password VARCHAR(64) NOT NULL,
-  FlagAdv CHAR(1) NOT NULL DEFAULT '0',
-  ShowmeFlag TINYINT(1) NOT NULL DEFAULT 0,
+  Password VARCHAR(64) NOT NULL DEFAULT '',
+  FlagAdv INT NOT NULL DEFAULT 0,
+  ShowmeFlag INT,
+  ShowmeEndDate DATETIME,
+  UpdateDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
   Webid INT NOT NULL DEFAULT 1,
   Subid INT NOT NULL DEFAULT 0
 );
@@ -401,20 +405,7 @@ DELIMITER ;
 
 
 -- ---------------------------------------------------------------- admin: persons and news (issue 7)
--- The job seekers: FlagAdv is the admin's talent tag (Person_Advance1); ShowmeFlag the state of
--- their recommendation (Person_Showme1: 1 recommended until ShowmeEndDate, 0 not recommended,
--- 3 refused; null never asked for).
-DROP TABLE IF EXISTS ixrovel_Person_Basic;
-CREATE TABLE ixrovel_Person_Basic (
-  Perid INT AUTO_INCREMENT PRIMARY KEY,
-  UserName VARCHAR(100),
-  Webid INT NOT NULL DEFAULT 1,
-  Subid INT NOT NULL DEFAULT 0,
-  FlagAdv INT NOT NULL DEFAULT 0,
-  ShowmeFlag INT,
-  ShowmeEndDate DATETIME,
-  UpdateDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP
-);
+-- The job seekers are the persons of ixrovel_Person_Account (home pages section).
 
 -- The news, with the columns new_top's given SQL names.
 DROP TABLE IF EXISTS information;
@@ -439,8 +430,8 @@ DROP PROCEDURE IF EXISTS UP_Person_GetAdvance;;
 CREATE PROCEDURE UP_Person_GetAdvance(IN PageSize INT, IN PageIndex INT, OUT count INT, IN webid VARCHAR(10), IN subid VARCHAR(10), OUT ReturnValue INT)
 BEGIN
   DECLARE skip INT DEFAULT (GREATEST(PageIndex, 1) - 1) * PageSize;
-  SELECT COUNT(*) INTO count FROM ixrovel_Person_Basic p WHERE p.Webid = webid AND p.Subid = subid;
-  SELECT p.Perid, p.UserName, p.FlagAdv, p.UpdateDate FROM ixrovel_Person_Basic p
+  SELECT COUNT(*) INTO count FROM ixrovel_Person_Account p WHERE p.Webid = webid AND p.Subid = subid;
+  SELECT p.Perid, p.UserName, p.FlagAdv, p.UpdateDate FROM ixrovel_Person_Account p
   WHERE p.Webid = webid AND p.Subid = subid ORDER BY p.Perid DESC LIMIT skip, PageSize;
   SET ReturnValue = 0;
 END;;
@@ -449,7 +440,7 @@ END;;
 DROP PROCEDURE IF EXISTS UP_Person_Advance_Flag;;
 CREATE PROCEDURE UP_Person_Advance_Flag(IN PeridChain VARCHAR(1000), OUT ReturnValue INT)
 BEGIN
-  UPDATE ixrovel_Person_Basic p SET p.FlagAdv = 1 WHERE FIND_IN_SET(p.Perid, PeridChain);
+  UPDATE ixrovel_Person_Account p SET p.FlagAdv = 1 WHERE FIND_IN_SET(p.Perid, PeridChain);
   SET ReturnValue = ROW_COUNT();
 END;;
 
@@ -457,7 +448,7 @@ END;;
 DROP PROCEDURE IF EXISTS UP_Person_Advance_NoFlag;;
 CREATE PROCEDURE UP_Person_Advance_NoFlag(IN PeridChain VARCHAR(1000), OUT ReturnValue INT)
 BEGIN
-  UPDATE ixrovel_Person_Basic p SET p.FlagAdv = 0 WHERE FIND_IN_SET(p.Perid, PeridChain);
+  UPDATE ixrovel_Person_Account p SET p.FlagAdv = 0 WHERE FIND_IN_SET(p.Perid, PeridChain);
   SET ReturnValue = ROW_COUNT();
 END;;
 
@@ -467,8 +458,8 @@ DROP PROCEDURE IF EXISTS UP_Person_GetShowme;;
 CREATE PROCEDURE UP_Person_GetShowme(IN PageSize INT, IN PageIndex INT, OUT count INT, IN webid VARCHAR(10), IN subid VARCHAR(10), OUT ReturnValue INT)
 BEGIN
   DECLARE skip INT DEFAULT (GREATEST(PageIndex, 1) - 1) * PageSize;
-  SELECT COUNT(*) INTO count FROM ixrovel_Person_Basic p WHERE p.Webid = webid AND p.Subid = subid AND p.ShowmeFlag IS NOT NULL;
-  SELECT p.Perid, p.UserName, p.ShowmeFlag, p.ShowmeEndDate, p.UpdateDate FROM ixrovel_Person_Basic p
+  SELECT COUNT(*) INTO count FROM ixrovel_Person_Account p WHERE p.Webid = webid AND p.Subid = subid AND p.ShowmeFlag IS NOT NULL;
+  SELECT p.Perid, p.UserName, p.ShowmeFlag, p.ShowmeEndDate, p.UpdateDate FROM ixrovel_Person_Account p
   WHERE p.Webid = webid AND p.Subid = subid AND p.ShowmeFlag IS NOT NULL ORDER BY p.Perid DESC LIMIT skip, PageSize;
   SET ReturnValue = 0;
 END;;
@@ -477,7 +468,7 @@ END;;
 DROP PROCEDURE IF EXISTS UP_Person_Basic_NoShowmeFlag;;
 CREATE PROCEDURE UP_Person_Basic_NoShowmeFlag(IN PeridChain VARCHAR(1000), OUT ReturnValue INT)
 BEGIN
-  UPDATE ixrovel_Person_Basic p SET p.ShowmeFlag = 0 WHERE FIND_IN_SET(p.Perid, PeridChain);
+  UPDATE ixrovel_Person_Account p SET p.ShowmeFlag = 0 WHERE FIND_IN_SET(p.Perid, PeridChain);
   SET ReturnValue = ROW_COUNT();
 END;;
 DELIMITER ;

@@ -19,7 +19,7 @@ namespace Ixrovel.Tests
             site.LogInAdmin("功能权限[求职者库-人才推荐]");
             string page = site.Get(Advance);
             Assert.Contains(b, page);
-            Assert.Contains("共" + Site.Sql("select count(*) from ixrovel_Person_Basic where Webid = 1 and Subid = 0") + "求职者", page);
+            Assert.Contains("共" + Site.Sql("select count(*) from ixrovel_Person_Account where Webid = 1 and Subid = 0") + "求职者", page);
 
             Assert.Contains("打标签成功", PostBack(site, Advance, page, Box(page, a), "on", "btn_Flag", "打标签"));
             page = site.Get(Advance);
@@ -51,7 +51,7 @@ namespace Ixrovel.Tests
 
             Assert.Contains("所选简历取消推荐成功", PostBack(site, Showme, page, Box(page, until), "on", "btn_NoShowme", "取消推荐"));
             Assert.Matches(until + @"\s+不推荐", site.Get(Showme));
-            Assert.Equal(3, Convert.ToInt32(Site.Sql("select ShowmeFlag from ixrovel_Person_Basic where UserName = '" + refused + "'")));
+            Assert.Equal(3, Convert.ToInt32(Site.Sql("select ShowmeFlag from ixrovel_Person_Account where UserName = '" + refused + "'")));
         }
 
         [Fact]
@@ -62,7 +62,7 @@ namespace Ixrovel.Tests
             site.LogInAdmin("HR_JobRecommend");
             string page = site.Get(Showme);
             Assert.Contains("function bdShowmedlg(", page);
-            string ids = Site.Sql("select group_concat(Perid order by Perid desc) from ixrovel_Person_Basic where UserName in ('" + a + "', '" + b + "')").ToString();
+            string ids = Site.Sql("select group_concat(Perid order by Perid desc) from ixrovel_Person_Account where UserName in ('" + a + "', '" + b + "')").ToString();
             Assert.Contains("bdShowmedlg('" + ids + "')", PostBack(site, Showme, page, Box(page, a), "on", Box(page, b), "on", "btn_SendMail", "发送邮件"));
         }
 
@@ -96,7 +96,7 @@ namespace Ixrovel.Tests
         private static string Person(string showme)
         {
             string name = "p" + Guid.NewGuid().ToString("N").Substring(0, 12);
-            Site.Sql("insert into ixrovel_Person_Basic (UserName, ShowmeFlag, ShowmeEndDate) values ('" + name + "', " + showme + ")");
+            Site.Sql("insert into ixrovel_Person_Account (UserName, ShowmeFlag, ShowmeEndDate) values ('" + name + "', " + showme + ")");
             return name;
         }
 
