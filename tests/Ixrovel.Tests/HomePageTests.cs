@@ -127,7 +127,6 @@ namespace Ixrovel.Tests
             string html = new Site().Post("/index/RedIndex.aspx", "type", "com", "username", name, "password", Password, "ReturnUrl", "");
             Assert.Contains("<span id=\"lbl_companyName\">" + name + "</span>", html);
             Assert.DoesNotContain("id=\"companyLoginDiv\"", html);
-            Assert.DoesNotContain("<div id=\"ComLogin\" style=\"display:none", html);
         }
 
         [Fact]

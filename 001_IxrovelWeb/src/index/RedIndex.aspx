@@ -20,6 +20,8 @@
     <uc1:WebHead ID="Header1" runat="server" />
     <cc1:Information ID="Information6" runat="server" />
     <div class="login">
+        <div id="personLoginOk" runat="server" style="display:none">欢迎您，<asp:Label ID="lbl_personName" runat="server" /></div>
+        <div id="companyLoginOk" runat="server" visible="false">欢迎您，<asp:Label ID="lbl_companyName" runat="server" /></div>
         <ul class="tabs">
             <li id="Pertab" runat="server" class="on" onclick="showLogin(true)">个人登录</li>
             <li id="Comtab" runat="server" onclick="showLogin(false)">企业登录</li>
@@ -34,7 +36,6 @@
                     <input type="submit" value="登录" />
                 </form>
             </div>
-            <div id="personLoginOk" runat="server" style="display:none">欢迎您，<asp:Label ID="lbl_personName" runat="server" /></div>
         </div>
         <div id="ComLogin" runat="server" style="display:none">
             <div id="companyLoginDiv" runat="server">
@@ -45,7 +46,6 @@
                     <input type="submit" value="登录" />
                 </form>
             </div>
-            <div id="companyLoginOk" runat="server" visible="false">欢迎您，<asp:Label ID="lbl_companyName" runat="server" /></div>
         </div>
     </div>
     <p>简历总数 <asp:Label ID="lbl_resumeCount" runat="server" />，职位总数 <asp:Label ID="lbl_jobCount" runat="server" /></p>

@@ -206,7 +206,7 @@ namespace Ixrovel.Web.index
 
                 }
             }
-            if (Session["CompanyID"] != null && null == Session["PersonID"])
+            if (Session["CompanyID"] == null && null != Session["PersonID"])
             {
                 PerLogin.Style["display"] = "none";
                 ComLogin.Style["display"] = "";
