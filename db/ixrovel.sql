@@ -29,6 +29,16 @@ CREATE TABLE Ixrovel_Company_Info (
 
   CompanyName VARCHAR(200),
 
+  Linkman VARCHAR(50),
+
+  Phone VARCHAR(50),
+
+  Email VARCHAR(100),
+
+  Address VARCHAR(200),
+
+  ShowContact TINYINT(1) NOT NULL DEFAULT 1,
+
   UserSetting VARCHAR(200) NOT NULL DEFAULT ''
 );
 
@@ -39,6 +49,9 @@ CREATE TABLE ixrovel_company_media (
   comid INT AS (company_id) VIRTUAL,
   src VARCHAR(200),
   flag INT NOT NULL DEFAULT 1,
+
+  sop_class INT NOT NULL DEFAULT 1,
+
   addtime DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP
 );
 
@@ -65,6 +78,55 @@ DELIMITER ;
 
 
 -- ---------------------------------------------------------------- company pages (issue 5)
+DROP PROCEDURE IF EXISTS proc_ixrovel_company_info;
+DROP PROCEDURE IF EXISTS proc_ixrovel_company_media_Add;
+DROP PROCEDURE IF EXISTS whc_GetMediaList;
+DROP PROCEDURE IF EXISTS Pro_GetNewsByCount;
+DROP PROCEDURE IF EXISTS Proc_ixrovel_Company_JobPagination;
+-- How many people a job wants (-1: any number), shown by Company_Contact; the job table is the
+-- home pages' (issue 4).
+ALTER TABLE ixrovel_Job ADD COLUMN IF NOT EXISTS Mans INT NOT NULL DEFAULT -1;
+DELIMITER ;;
+-- A company's profile (ComPany/upflv, ixrovel_Company.Details).
+CREATE PROCEDURE proc_ixrovel_company_info(IN ID INT)
+BEGIN
+  SELECT * FROM Ixrovel_Company_Info WHERE cid = ID;
+END;;
+
+-- A clip that a company uploaded (ComPany/upflv).
+CREATE PROCEDURE proc_ixrovel_company_media_Add(IN Company_Id INT, IN src VARCHAR(200))
+BEGIN
+  INSERT INTO ixrovel_company_media (company_id, src) VALUES (Company_Id, src);
+END;;
+
+-- One page of the shown clips of one class, newest first (media/company: class 3, the featured one).
+CREATE PROCEDURE whc_GetMediaList(IN sop_class INT, IN pageCurrent INT, IN pageSize INT)
+BEGIN
+  DECLARE skip INT DEFAULT (GREATEST(pageCurrent, 1) - 1) * pageSize;
+  SELECT m.id, m.company_id, m.src, m.addtime, c.CompanyName
+  FROM ixrovel_company_media m LEFT JOIN Ixrovel_Company_Info c ON c.cid = m.company_id
+  WHERE m.flag = 1 AND m.sop_class = sop_class ORDER BY m.id DESC LIMIT skip, pageSize;
+END;;
+
+-- The n newest shown clips of class Type (media/company).
+CREATE PROCEDURE Pro_GetNewsByCount(IN n INT, IN Type INT)
+BEGIN
+  SELECT m.id, m.company_id, m.src, m.addtime, c.CompanyName
+  FROM ixrovel_company_media m LEFT JOIN Ixrovel_Company_Info c ON c.cid = m.company_id
+  WHERE m.flag = 1 AND m.sop_class = Type ORDER BY m.id DESC LIMIT n;
+END;;
+
+-- One page of a company's jobs, newest first, with the number of them in output (Company_Contact);
+-- SltJob 1 (no company logged in) lists only the audited ones.
+CREATE PROCEDURE Proc_ixrovel_Company_JobPagination(IN SltJob INT, IN Comid INT, IN pagesize INT, IN pageindex INT, OUT output INT, OUT ReturnValue INT)
+BEGIN
+  DECLARE skip INT DEFAULT (GREATEST(pageindex, 1) - 1) * pagesize;
+  SELECT COUNT(*) INTO output FROM ixrovel_Job j WHERE j.Comid = Comid AND (SltJob = 0 OR j.AuditState = 1);
+  SELECT j.JobID, j.JobName, j.Mans, j.fbTime, j.DayCount
+  FROM ixrovel_Job j WHERE j.Comid = Comid AND (SltJob = 0 OR j.AuditState = 1)
+  ORDER BY j.JobID DESC LIMIT skip, pagesize;
+END;;
+DELIMITER ;
 
 -- (end of issue 5)
 

@@ -37,6 +37,7 @@ namespace Ixrovel.Web.media
                 // A clip whose company has no info row throws here too.
                 wci = dbh.Select<Ixrovel_Company_Info>("select * from Ixrovel_Company_Info where cid=@cid")[0];
             }
+            catch (System.Threading.ThreadAbortException) { }
             catch
             {
                 Response.Redirect("~/shownew/Login.aspx");

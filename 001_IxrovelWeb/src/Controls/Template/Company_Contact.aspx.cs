@@ -31,7 +31,7 @@ namespace Ixrovel.Web.Controls.Template
             // DAL object, while Company_JobPagination uses the BLL field.
             Ixrovel.DAL.ixrovel_Company_Dal company = new Ixrovel.DAL.ixrovel_Company_Dal();
             // Set on every request, postbacks included, so pager links keep the company code.
-            AspNetPager1.UrlRewritePattern = "/" + "tp/" + Request["companyCode"];
+            AspNetPager1.UrlRewritePattern = "/Controls/Template/Company_Contact.aspx?companyCode=" + Request["companyCode"] + "&Page={0}";
             if (!Page.IsPostBack)
             {
                 if (string.IsNullOrEmpty(Request["companyCode"]))
