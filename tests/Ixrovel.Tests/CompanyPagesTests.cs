@@ -22,13 +22,11 @@ namespace Ixrovel.Tests
             return (string)Site.Sql("select CompanyName from Ixrovel_Company_Info where cid=" + cid);
         }
 
-        /// <summary>
-        /// Logs the company in. TEMPORARY: sets the session through a throwaway page that is not
-        /// committed, until this is pointed at the home page's company login (issue 4).
-        /// </summary>
+        /// <summary>Gives the company an account and logs it in on the home page.</summary>
         private static void LogInCompany(Site site, int cid)
         {
-            site.Get("/zz_throwaway_session.aspx?cid=" + cid);
+            Site.Sql("insert into Ixrovel_Company_Account (ComId, UserName, PassWord) values (" + cid + ", 'co" + cid + "', upper(md5('pw')))");
+            site.Post("/index/RedIndex.aspx", "type", "com", "username", "co" + cid, "password", "pw");
         }
 
         private static string Upload(Site site, string fileName, int size)

@@ -11,8 +11,8 @@ namespace Ixrovel.AppCode
         }
 
         /// <summary>
-        /// The second argument is where to go after the alert (a page address or a javascript:
-        /// line); any other text is the alert's title.
+        /// The second argument is where to go after the alert (a page address, and then nothing
+        /// more of the page is sent, or a javascript: line); any other text is the alert's title.
         /// </summary>
         public static void Show(string message, string second)
         {
@@ -23,6 +23,7 @@ namespace Ixrovel.AppCode
             else if (second.StartsWith("/") || second.StartsWith("http") || second.Contains(".aspx"))
             {
                 Write("alert(" + Quote(message) + ");window.location.href=" + Quote(second) + ";");
+                HttpContext.Current.Response.End();
             }
             else
             {
