@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using Ixrovel.DAL;
 using Ixrovel.Model;
+using Ixrovel.Model.Proc;
 using Xunit;
 
 namespace Ixrovel.Tests
@@ -23,6 +24,16 @@ namespace Ixrovel.Tests
             DataSet ds = dbh.ExecuteDataSet("GetTwCompanyListNoPageBye");
             Assert.True(System.Convert.ToInt32(count.Value) >= 1);
             Assert.Contains(ds.Tables[0].Rows.Cast<DataRow>(), r => (string)r["src"] == "one-word.flv");
+        }
+
+        [Fact]
+        public void AProcObjectRunsAsItsProcedureAndGetsItsOutputBack()
+        {
+            Site.Sql("insert into ixrovel_Person_Account (Username) values ('dal-proc')");
+            UP_Person_GetAdvance proc = new UP_Person_GetAdvance(1000, 1, "1", "0");
+            DataTable dt = new DatabaseHelper().RunProc(proc).Tables[0];
+            Assert.Equal(System.Convert.ToInt32(Site.Sql("select count(*) from ixrovel_Person_Account where Webid = 1 and Subid = 0")), proc.Count);
+            Assert.Contains(dt.Rows.Cast<DataRow>(), r => (string)r["UserName"] == "dal-proc");
         }
 
         [Fact]
