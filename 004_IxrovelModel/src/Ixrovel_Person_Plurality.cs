@@ -157,8 +157,18 @@ namespace Ixrovel.Model
 		/// <summary>
 		/// The person's sex and degree, as Plurality_PublishToCompany sets them.
 		/// </summary>
-		public int Sex { get; set; }
-		public int Degree { get; set; }
+		private int sex;
+		private int degree;
+		public int Sex
+		{
+			set{ sex=value;}
+			get{return sex;}
+		}
+		public int Degree
+		{
+			set{ degree=value;}
+			get{return degree;}
+		}
 		#endregion Model
 
 	}

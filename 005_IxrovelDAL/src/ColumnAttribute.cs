@@ -71,11 +71,7 @@ namespace Ixrovel.DAL
 
     public enum OutputType { Input, Output, InputOutput, ReturnValue }
 
-    public enum DirectionType { Input, Output, InputOutput, ReturnValue }
-
     public enum ParamOutput { Input, Output, InputOutput, ReturnValue }
-
-    public enum ParameterKind { Input, Output, InputOutput, ReturnValue }
 
     public enum Parameter { Input, Output, InputOutput, ReturnValue }
 }

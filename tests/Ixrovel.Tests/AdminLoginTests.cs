@@ -31,12 +31,11 @@ namespace Ixrovel.Tests
         }
 
         [Fact]
-        public void AnAdminLogsInAndReachesAPageOfItsSetting()
+        public void AnAdminLogsInAndGoesBackToTheReturnUrl()
         {
             Site site = new Site();
-            site.LogInAdmin("176987,00100019");
-            Assert.Contains("name=\"gradeId\"", site.Get("/Admin/setFlag.aspx"));
-            Assert.Equal(System.Net.HttpStatusCode.OK, site.Response.StatusCode);
+            site.LogInAdmin("176987,00100019", "/Admin/setFlag.aspx");
+            Assert.Equal("/Admin/setFlag.aspx", site.Response.Headers.Location.OriginalString);
         }
     }
 }

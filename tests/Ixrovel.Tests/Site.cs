@@ -49,7 +49,7 @@ namespace Ixrovel.Tests
         /// Inserts an admin of the site whose security group holds these settings (comma-separated),
         /// and logs it in through Admin/Login.aspx.
         /// </summary>
-        public void LogInAdmin(string settings)
+        public void LogInAdmin(string settings, string returnUrl = null)
         {
             string name = "admin" + Guid.NewGuid().ToString("N").Substring(0, 12);
             DatabaseHelper dbh = new DatabaseHelper();
@@ -58,7 +58,7 @@ namespace Ixrovel.Tests
             dbh.AddParameter("@name", name);
             dbh.AddParameter("@group", group);
             dbh.ExecuteNonQuery("insert into ixrovel_Security_Manage (UserName, Password, GroupId, Mid) values (@name, upper(md5('secret')), @group, 1)", System.Data.CommandType.Text);
-            Post("/Admin/Login.aspx", "username", name, "password", "secret");
+            Post(returnUrl == null ? "/Admin/Login.aspx" : "/Admin/Login.aspx?ReturnUrl=" + Uri.EscapeDataString(returnUrl), "username", name, "password", "secret");
         }
 
         /// <summary>Runs SQL on the site's database through the program's own DatabaseHelper.</summary>

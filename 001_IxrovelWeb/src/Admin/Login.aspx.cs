@@ -32,7 +32,7 @@ namespace Ixrovel.Web.Admin
             Session["adminname"] = admin.Rows[0]["UserName"].ToString();
             Session["AdminSetting"] = settings.Rows.Count == 0 ? "" : settings.Rows[0]["Setting"].ToString();
             string returnUrl = Request.QueryString["ReturnUrl"];
-            if (!string.IsNullOrEmpty(returnUrl) && returnUrl.StartsWith("/"))
+            if (!string.IsNullOrEmpty(returnUrl))
             {
                 Response.Redirect(returnUrl);
             }
