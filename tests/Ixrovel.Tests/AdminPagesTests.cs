@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -10,22 +9,6 @@ namespace Ixrovel.Tests
     public class AdminPagesTests
     {
         private static readonly Random random = new Random();
-
-        /// <summary>Posts the form of a page back as a browser does: these fields, and its hidden fields not among them.</summary>
-        private static string PostBack(Site site, string path, string html, params string[] fields)
-        {
-            List<string> all = new List<string>(fields);
-            foreach (Match m in Regex.Matches(html, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
-            {
-                if (Array.IndexOf(fields, m.Groups[1].Value) >= 0)
-                {
-                    continue;
-                }
-                all.Add(m.Groups[1].Value);
-                all.Add(WebUtility.HtmlDecode(m.Groups[2].Value));
-            }
-            return site.Post(path, all.ToArray());
-        }
 
         private static string Unique()
         {
@@ -67,7 +50,7 @@ namespace Ixrovel.Tests
             AddFeedback(1, account, account + "-after", "2024-03-06 00:00");
             AddFeedback(1, Unique(), account + "-otheraccount", "2024-03-03");
             string page = site.Get("/Admin/Company_Feedback_Search.aspx");
-            string html = PostBack(site, "/Admin/Company_Feedback_Search.aspx", page, "zhangHao", account, "tb_Begin", "2024-03-02", "tb_end", "2024-03-05", "Button1", "查询");
+            string html = site.PostBack("/Admin/Company_Feedback_Search.aspx", page, "zhangHao", account, "tb_Begin", "2024-03-02", "tb_end", "2024-03-05", "Button1", "查询");
             Assert.Contains(account + "-endday", html);
             Assert.DoesNotContain(account + "-before", html);
             Assert.DoesNotContain(account + "-after", html);
@@ -88,7 +71,7 @@ namespace Ixrovel.Tests
             AddFeedback(1, account, account + "-late", "2024-04-11");
             AddFeedback(1, Unique(), account + "-otheraccount", "2024-04-10");
             string page = site.Get("/Admin/Company_Feedback_Search.aspx");
-            string first = PostBack(site, "/Admin/Company_Feedback_Search.aspx", page, "zhangHao", account, "tb_Begin", "2024-04-01", "tb_end", "2024-04-10", "Button1", "查询");
+            string first = site.PostBack("/Admin/Company_Feedback_Search.aspx", page, "zhangHao", account, "tb_Begin", "2024-04-01", "tb_end", "2024-04-10", "Button1", "查询");
             Assert.Contains(account + "-n2-", first);
             Assert.DoesNotContain(account + "-n1-", first);
             string link = WebUtility.HtmlDecode(Regex.Match(first, "href=\"(Company_Feedback_Search.aspx\\?page=2[^\"]*)\"").Groups[1].Value);
@@ -110,7 +93,7 @@ namespace Ixrovel.Tests
             string first = site.Get("/Admin/company_media.aspx");
             Assert.Contains(title + "-n11-", first);
             Assert.DoesNotContain(title + "-n1-", first);
-            string second = PostBack(site, "/Admin/company_media.aspx", first, "__EVENTTARGET", "AspNetPager1", "__EVENTARGUMENT", "2");
+            string second = site.PostBack("/Admin/company_media.aspx", first, "__EVENTTARGET", "AspNetPager1", "__EVENTARGUMENT", "2");
             Assert.Contains(title + "-n1-", second);
             Assert.DoesNotContain(title + "-n11-", second);
         }
@@ -128,7 +111,7 @@ namespace Ixrovel.Tests
             int left = AddMedia(Unique());
             Site.Sql(string.Format("update t_company_medialist set {0}={1} where ID in ({2},{3})", column, before, ticked, left));
             string page = site.Get("/Admin/company_media.aspx");
-            Assert.Contains(message, PostBack(site, "/Admin/company_media.aspx", page, "chk_Item", ticked.ToString(), button, "x"));
+            Assert.Contains(message, site.PostBack("/Admin/company_media.aspx", page, "chk_Item", ticked.ToString(), button, "x"));
             Assert.Equal(after, Convert.ToInt32(Site.Sql("select " + column + " from t_company_medialist where ID=" + ticked)));
             Assert.Equal(before, Convert.ToInt32(Site.Sql("select " + column + " from t_company_medialist where ID=" + left)));
         }
@@ -142,7 +125,7 @@ namespace Ixrovel.Tests
             int left = AddMedia(Unique());
             string page = site.Get("/Admin/company_media.aspx");
             // A ticked value that is not a number is left out of the ids.
-            Assert.Contains("删除成功", PostBack(site, "/Admin/company_media.aspx", page, "chk_Item", ticked.ToString(), "chk_Item", left.ToString() + "x", "Button3", "x"));
+            Assert.Contains("删除成功", site.PostBack("/Admin/company_media.aspx", page, "chk_Item", ticked.ToString(), "chk_Item", left.ToString() + "x", "Button3", "x"));
             Assert.Equal(0, Convert.ToInt32(Site.Sql("select count(*) from t_company_medialist where ID=" + ticked)));
             Assert.Equal(1, Convert.ToInt32(Site.Sql("select count(*) from t_company_medialist where ID=" + left)));
         }
@@ -155,7 +138,7 @@ namespace Ixrovel.Tests
             int gone = AddMedia(Unique());
             Site.Sql("delete from t_company_medialist where ID=" + gone);
             string page = site.Get("/Admin/company_media.aspx");
-            Assert.Contains("审核失败", PostBack(site, "/Admin/company_media.aspx", page, "chk_Item", gone.ToString(), "btn_Auditing", "x"));
+            Assert.Contains("审核失败", site.PostBack("/Admin/company_media.aspx", page, "chk_Item", gone.ToString(), "btn_Auditing", "x"));
         }
 
         [Fact]

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -21,12 +20,12 @@ namespace Ixrovel.Tests
             Assert.Contains(b, page);
             Assert.Contains("共" + Site.Sql("select count(*) from ixrovel_Person_Account where Webid = 1 and Subid = 0") + "求职者", page);
 
-            Assert.Contains("打标签成功", PostBack(site, Advance, page, Box(page, a), "on", "btn_Flag", "打标签"));
+            Assert.Contains("打标签成功", site.PostBack(Advance, page, Box(page, a), "on", "btn_Flag", "打标签"));
             page = site.Get(Advance);
             Assert.Matches(a + @"\s+已打标签", page);
             Assert.DoesNotMatch(b + @"\s+已打标签", page);
 
-            Assert.Contains("取消标签成功", PostBack(site, Advance, page, Box(page, a), "on", "btn_NoFlag", "取消标签"));
+            Assert.Contains("取消标签成功", site.PostBack(Advance, page, Box(page, a), "on", "btn_NoFlag", "取消标签"));
             Assert.DoesNotMatch(a + @"\s+已打标签", site.Get(Advance));
         }
 
@@ -35,7 +34,7 @@ namespace Ixrovel.Tests
         {
             Site site = new Site();
             site.LogInAdmin("功能权限[求职者库-人才推荐]");
-            Assert.Contains("打标签失败", PostBack(site, Advance, site.Get(Advance), "btn_Flag", "打标签"));
+            Assert.Contains("打标签失败", site.PostBack(Advance, site.Get(Advance), "btn_Flag", "打标签"));
         }
 
         [Fact]
@@ -49,7 +48,7 @@ namespace Ixrovel.Tests
             Assert.Matches(refused + @"\s+拒绝推荐", page);
             Assert.Matches(until + @"\s+进入期", page);
 
-            Assert.Contains("所选简历取消推荐成功", PostBack(site, Showme, page, Box(page, until), "on", "btn_NoShowme", "取消推荐"));
+            Assert.Contains("所选简历取消推荐成功", site.PostBack(Showme, page, Box(page, until), "on", "btn_NoShowme", "取消推荐"));
             Assert.Matches(until + @"\s+不推荐", site.Get(Showme));
             Assert.Equal(3, Convert.ToInt32(Site.Sql("select ShowmeFlag from ixrovel_Person_Account where UserName = '" + refused + "'")));
         }
@@ -63,7 +62,7 @@ namespace Ixrovel.Tests
             string page = site.Get(Showme);
             Assert.Contains("function bdShowmedlg(", page);
             string ids = Site.Sql("select group_concat(Perid order by Perid desc) from ixrovel_Person_Account where UserName in ('" + a + "', '" + b + "')").ToString();
-            Assert.Contains("bdShowmedlg('" + ids + "')", PostBack(site, Showme, page, Box(page, a), "on", Box(page, b), "on", "btn_SendMail", "发送邮件"));
+            Assert.Contains("bdShowmedlg('" + ids + "')", site.PostBack(Showme, page, Box(page, a), "on", Box(page, b), "on", "btn_SendMail", "发送邮件"));
         }
 
         [Fact]
@@ -77,17 +76,17 @@ namespace Ixrovel.Tests
             Site site = new Site();
             site.LogInAdmin("新闻列表");
             Assert.DoesNotContain(first, site.Get(NewTop));
-            string page = PostBack(site, NewTop, site.Get(NewTop), "__EVENTTARGET", "AspNetPager1", "__EVENTARGUMENT", "2");
+            string page = site.PostBack(NewTop, site.Get(NewTop), "__EVENTTARGET", "AspNetPager1", "__EVENTARGUMENT", "2");
             string id = Site.Sql("select informationid from information where informationname = '" + first + "'").ToString();
             Assert.Contains("<a href='/NewsView.aspx?id=" + id + "'  target='_blank'>" + first + "</a>", page);
 
-            Assert.Contains("添加到图片新闻成功", PostBack(site, NewTop, page, Box(page, first), "on", "btn_Hot", "设为热点"));
+            Assert.Contains("添加到图片新闻成功", site.PostBack(NewTop, page, Box(page, first), "on", "btn_Hot", "设为热点"));
             Assert.Equal(5, Convert.ToInt32(Site.Sql("select hot from information where informationid = " + id)));
 
             string html = Path.Combine(WebRoot(), "news", id + ".html");
             Directory.CreateDirectory(Path.GetDirectoryName(html));
             File.WriteAllText(html, "news");
-            Assert.Contains("删除成功", PostBack(site, NewTop, page, Box(page, first), "on", "btn_Delete", "删除"));
+            Assert.Contains("删除成功", site.PostBack(NewTop, page, Box(page, first), "on", "btn_Delete", "删除"));
             Assert.Equal(0, Convert.ToInt32(Site.Sql("select count(*) from information where informationid = " + id)));
             Assert.False(File.Exists(html));
         }
@@ -113,19 +112,6 @@ namespace Ixrovel.Tests
         {
             MatchCollection boxes = Regex.Matches(page.Substring(0, page.IndexOf(text)), "type=\"checkbox\" name=\"([^\"]+)\"");
             return boxes[boxes.Count - 1].Groups[1].Value;
-        }
-
-        /// <summary>Posts the form of this page (as got from path) back with these fields.</summary>
-        private static string PostBack(Site site, string path, string page, params string[] fields)
-        {
-            List<string> all = new List<string>();
-            foreach (Match hidden in Regex.Matches(page, "type=\"hidden\" name=\"(__VIEWSTATE|__EVENTVALIDATION)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
-            {
-                all.Add(hidden.Groups[1].Value);
-                all.Add(hidden.Groups[2].Value);
-            }
-            all.AddRange(fields);
-            return site.Post(path, all.ToArray());
         }
 
         /// <summary>The site's web root, 001_IxrovelWeb/src of this repository.</summary>

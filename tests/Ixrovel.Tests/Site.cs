@@ -2,7 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Net;
 using System.Net.Http;
+using System.Text.RegularExpressions;
 using Ixrovel.DAL;
+
+// Mono can fail to load a type that several test threads first use at once ("Method has zero
+// rva"), so the tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Ixrovel.Tests
 {
@@ -33,6 +38,21 @@ namespace Ixrovel.Tests
         {
             Response = response;
             return response.Content.ReadAsStringAsync().Result;
+        }
+
+        /// <summary>Posts the form of a page back as a browser does: these fields, and its hidden fields not among them.</summary>
+        public string PostBack(string path, string page, params string[] fields)
+        {
+            List<string> all = new List<string>(fields);
+            foreach (Match m in Regex.Matches(page, "type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+            {
+                if (Array.IndexOf(fields, m.Groups[1].Value) < 0)
+                {
+                    all.Add(m.Groups[1].Value);
+                    all.Add(WebUtility.HtmlDecode(m.Groups[2].Value));
+                }
+            }
+            return Post(path, all.ToArray());
         }
 
         public static List<KeyValuePair<string, string>> Pairs(string[] fields)
