@@ -139,6 +139,7 @@ namespace Ixrovel.Tests
             Site.Sql("delete from t_company_medialist where ID=" + gone);
             string page = site.Get("/Admin/company_media.aspx");
             Assert.Contains("审核失败", site.PostBack("/Admin/company_media.aspx", page, "chk_Item", gone.ToString(), "btn_Auditing", "x"));
+            Assert.Contains("审核失败", site.PostBack("/Admin/company_media.aspx", page, "btn_Auditing", "x"));
         }
 
         [Fact]

@@ -53,6 +53,11 @@ public class company_media : System.Web.UI.Page
     {
 
         string flvids = getflvids();
+        if (string.IsNullOrEmpty(flvids))
+        {
+            WebMessageBox.Show("审核失败！", "company_media.aspx");
+            return;
+        }
         int i = dbh.ExecuteNonQuery(string.Format("   update t_company_medialist set passFlag=1  where ID in ({0})", flvids));
 
         // Success means at least one row changed. Ids that match no row give the failure message.
@@ -77,6 +82,11 @@ public class company_media : System.Web.UI.Page
         string flvids = getflvids();
        
 
+        if (string.IsNullOrEmpty(flvids))
+        {
+            WebMessageBox.Show("取消审核失败！", "company_media.aspx");
+            return;
+        }
         // Sets passFlag to -1, not 0.
         int i = dbh.ExecuteNonQuery(string.Format("   update t_company_medialist set passFlag=-1  where ID in ({0})", flvids));
 
@@ -97,6 +107,11 @@ public class company_media : System.Web.UI.Page
         string flvids = getflvids();
 
 
+        if (string.IsNullOrEmpty(flvids))
+        {
+            WebMessageBox.Show("推荐失败！", "company_media.aspx");
+            return;
+        }
         int i = dbh.ExecuteNonQuery(string.Format("   update t_company_medialist set isTuijian=1  where ID in ({0})", flvids));
 
         if (i > 0)
@@ -115,6 +130,11 @@ public class company_media : System.Web.UI.Page
     {
         string flvids = getflvids();
 
+        if (string.IsNullOrEmpty(flvids))
+        {
+            WebMessageBox.Show("取消推荐失败！", "company_media.aspx");
+            return;
+        }
         int i = dbh.ExecuteNonQuery(string.Format("   update t_company_medialist set isTuijian=0  where ID in ({0})", flvids));
 
         if (i > 0)
@@ -132,6 +152,11 @@ public class company_media : System.Web.UI.Page
     {
         string flvids = getflvids();
 
+        if (string.IsNullOrEmpty(flvids))
+        {
+            WebMessageBox.Show("删除失败！", "company_media.aspx");
+            return;
+        }
         // Rows are removed outright, and the same id list feeds every action on this page.
         int i = dbh.ExecuteNonQuery(string.Format("   delete  from  t_company_medialist where ID in ({0})",flvids));
 
