@@ -264,7 +264,7 @@ namespace Ixrovel.Model
         {
             // The value is stored with surrounding whitespace removed; for example, " blue "
             // becomes "blue".
-            set { _css = value.Trim(); }
+            set { _css = value == null ? null : value.Trim(); }
             get { return _css; }
         }
         
