@@ -69,7 +69,7 @@ namespace Ixrovel.Model
         parmid = value;
         try
         {
-          if (parmid >= tableName.Length - 1)
+          if (parmid >= tableParm.GetLength(0))
           {
             parmid = 0;
           }
