@@ -57,12 +57,12 @@ namespace Ixrovel.Model
         }
 
         /// <summary>
-        /// Produces text such as {TypeName:'News',Mid:'3'}. The values are inserted as they stand,
-        /// and a null Mid gives Mid:''.
+        /// Produces text such as {TypeName:'News',Mid:'3'}. Backslashes and quotes in TypeName are
+        /// escaped, and a null Mid gives Mid:''.
         /// </summary>
         public string ToJson()
         {
-        return "{" + string.Format("TypeName:'{0}',Mid:'{1}'", TypeName, Mid) + "}";
+        return "{" + string.Format("TypeName:'{0}',Mid:'{1}'", (TypeName ?? "").Replace("\\", "\\\\").Replace("'", "\\'"), Mid) + "}";
         }
 		#endregion Model
 

@@ -90,16 +90,22 @@ namespace Ixrovel.Model
             this.Pid = Pid;
         }
         /// <summary>
-        /// The result has unquoted keys and single-quoted values and holds only four fields. A null
-        /// field formats as empty, e.g. with only Title "A" set it gives
+        /// The result has unquoted keys and single-quoted values and holds only four fields.
+        /// Backslashes and quotes are escaped. A null field formats as empty, e.g. with only Title
+        /// "A" set it gives
         /// {Title:'A',Context:'',Authort:'',Source:''}.
         /// </summary>
         public string ToJson()
         {
             string json = "{";
-            json += string.Format("Title:'{0}',Context:'{1}',Authort:'{2}',Source:'{3}'",_Title,_Context,_Authort,_Source);
+            json += string.Format("Title:'{0}',Context:'{1}',Authort:'{2}',Source:'{3}'",Esc(_Title),Esc(_Context),Esc(_Authort),Esc(_Source));
             json += "}";
             return json;
+        }
+
+        private static string Esc(string s)
+        {
+            return s == null ? "" : s.Replace("\\", "\\\\").Replace("'", "\\'");
         }
     }
 }
