@@ -60,7 +60,7 @@ BEGIN
 END;;
 DELIMITER ;
 
--- ---------------------------------------------------------------- admin login and the admin pages (issue 6)
+-- ---------------------------------------------------------------- admin login and the admin pages
 DROP TABLE IF EXISTS ixrovel_Security_Group;
 CREATE TABLE ixrovel_Security_Group (
   GroupId INT AUTO_INCREMENT PRIMARY KEY,
@@ -169,10 +169,8 @@ BEGIN
 END;;
 DELIMITER ;
 
--- (end of issue 6)
 
-
--- ---------------------------------------------------------------- home pages (issue 4)
+-- ---------------------------------------------------------------- home pages
 -- Accounts. Passwords are the MD5 hex of the password (FormsAuthentication's, upper case; the
 -- collation compares it without case). A company's account is keyed by the cid of
 -- Ixrovel_Company_Info. A person's FlagAdv is the admin's talent tag (Person_Advance1), which
@@ -401,10 +399,8 @@ BEGIN
 END;;
 DELIMITER ;
 
--- (end of issue 4)
 
-
--- ---------------------------------------------------------------- company pages (issue 5)
+-- ---------------------------------------------------------------- company pages
 DROP PROCEDURE IF EXISTS proc_ixrovel_company_info;
 DROP PROCEDURE IF EXISTS proc_ixrovel_company_media_Add;
 DROP PROCEDURE IF EXISTS whc_GetMediaList;
@@ -452,10 +448,8 @@ BEGIN
 END;;
 DELIMITER ;
 
--- (end of issue 5)
 
-
--- ---------------------------------------------------------------- admin: persons and news (issue 7)
+-- ---------------------------------------------------------------- admin: persons and news
 -- The job seekers are the persons of ixrovel_Person_Account (home pages section).
 
 -- The news, with the columns new_top's given SQL names.
@@ -524,10 +518,8 @@ BEGIN
 END;;
 DELIMITER ;
 
--- (end of issue 7)
 
-
--- ---------------------------------------------------------------- admin: open-platform sync (issue 8)
+-- ---------------------------------------------------------------- admin: open-platform sync
 
 -- The open-platform sync parameters: one row. xmlfilename is the file taken from the open
 -- platform's server (appSettings OpenPlatformUrl); md5Result, platform_count and updatedate are
@@ -587,10 +579,8 @@ BEGIN
 END;;
 DELIMITER ;
 
--- (end of issue 8)
 
-
--- ---------------------------------------------------------------- part-time jobs (issue 9)
+-- ---------------------------------------------------------------- part-time jobs
 -- Plurality_Publish's job classes: the top level (Class_ParentID 0) less 'qb', the "all" entry.
 DROP TABLE IF EXISTS ixrovel_JobClass_Class;
 CREATE TABLE ixrovel_JobClass_Class (
@@ -724,5 +714,3 @@ BEGIN
     ViewWeb, Webid, Subid, Sex, Degree);
 END;;
 DELIMITER ;
--- (end of issue 9)
-
