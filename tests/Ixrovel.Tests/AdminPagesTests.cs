@@ -12,7 +12,7 @@ namespace Ixrovel.Tests
 
         private static string Unique()
         {
-            return "t6" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            return "t" + Guid.NewGuid().ToString("N").Substring(0, 10);
         }
 
         private static void AddFeedback(int comid, string account, string content, string time)

@@ -12,7 +12,7 @@ namespace Ixrovel.Tests
         /// <summary>A new company holding the given settings, with a name of its own; returns its cid.</summary>
         private static int Company(string setting, int showContact = 1)
         {
-            string name = "zz5公司" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string name = "zz公司" + Guid.NewGuid().ToString("N").Substring(0, 8);
             return Convert.ToInt32(Site.Sql("insert into Ixrovel_Company_Info (CompanyName, Linkman, Phone, Address, ShowContact, UserSetting) values ('"
                 + name + "', '王五', '010-5555', '北京路5号', " + showContact + ", '" + setting + "'); select last_insert_id()"));
         }
@@ -103,30 +103,30 @@ namespace Ixrovel.Tests
         public void CompanyContactPagesTheJobs()
         {
             int cid = Company("");
-            Site.Sql("insert into ixrovel_Job (Comid, JobName, AuditState, DayCount, Mans) select " + cid + ", concat('zz5job', seq, '.'), 1, 30, -1 from seq_1_to_12");
+            Site.Sql("insert into ixrovel_Job (Comid, JobName, AuditState, DayCount, Mans) select " + cid + ", concat('zzjob', seq, '.'), 1, 30, -1 from seq_1_to_12");
             Site site = new Site();
             string first = site.Get(Contact + cid);
-            Assert.Contains("zz5job12.", first);
+            Assert.Contains("zzjob12.", first);
             Assert.Contains("不限", first);
-            Assert.DoesNotContain("zz5job2.", first);
+            Assert.DoesNotContain("zzjob2.", first);
 
             string link = "/Controls/Template/Company_Contact.aspx?companyCode=" + cid + "&amp;Page=2";
             Assert.Contains("href=\"" + link + "\"", first);
             string second = site.Get(System.Net.WebUtility.HtmlDecode(link));
-            Assert.Contains("zz5job2.", second);
-            Assert.Contains("zz5job1.", second);
-            Assert.DoesNotContain("zz5job3.", second);
+            Assert.Contains("zzjob2.", second);
+            Assert.Contains("zzjob1.", second);
+            Assert.DoesNotContain("zzjob3.", second);
         }
 
         [Fact]
         public void UnauditedJobsAreListedOnlyWhenACompanyIsLoggedIn()
         {
             int cid = Company("");
-            Site.Sql("insert into ixrovel_Job (Comid, JobName, AuditState) values (" + cid + ", 'zz5unaudited', 0)");
-            Assert.DoesNotContain("zz5unaudited", new Site().Get(Contact + cid));
+            Site.Sql("insert into ixrovel_Job (Comid, JobName, AuditState) values (" + cid + ", 'zzunaudited', 0)");
+            Assert.DoesNotContain("zzunaudited", new Site().Get(Contact + cid));
             Site site = new Site();
             LogInCompany(site, cid);
-            Assert.Contains("zz5unaudited", site.Get(Contact + cid));
+            Assert.Contains("zzunaudited", site.Get(Contact + cid));
         }
 
         [Fact]
@@ -173,9 +173,9 @@ namespace Ixrovel.Tests
         public void MediaCompanyShowsTheFeaturedAndTheNewestClips()
         {
             int cid = Company("23");
-            string featured = Site.Sql("insert into ixrovel_company_media (company_id, src, sop_class) values (" + cid + ", 'zz5.flv', 3); select last_insert_id()").ToString();
+            string featured = Site.Sql("insert into ixrovel_company_media (company_id, src, sop_class) values (" + cid + ", 'zz.flv', 3); select last_insert_id()").ToString();
             int other = Company("23");
-            Site.Sql("insert into ixrovel_company_media (company_id, src) values (" + other + ", 'zz5.flv')");
+            Site.Sql("insert into ixrovel_company_media (company_id, src) values (" + other + ", 'zz.flv')");
             string page = new Site().Get("/media/company.aspx");
             int tj = page.IndexOf("class=\"tjmedia\""), list = page.IndexOf("class=\"medialist\"");
             Assert.InRange(page.IndexOf("companyshow.aspx?flvid=" + featured + "\">" + Name(cid)), tj, list);
@@ -186,13 +186,13 @@ namespace Ixrovel.Tests
         public void CompanyshowShowsAClipAndRefusesHiddenOrMissingOnes()
         {
             int cid = Company("23");
-            Site.Sql("insert into ixrovel_company_media (company_id, src, flag) values (" + cid + ", 'zz5shown.flv', 1), (" + cid + ", 'zz5hidden.flv', 0)");
+            Site.Sql("insert into ixrovel_company_media (company_id, src, flag) values (" + cid + ", 'zzshown.flv', 1), (" + cid + ", 'zzhidden.flv', 0)");
             object shown = Site.Sql("select id from ixrovel_company_media where company_id=" + cid + " and flag=1");
             object hidden = Site.Sql("select id from ixrovel_company_media where company_id=" + cid + " and flag=0");
             Site site = new Site();
             string page = site.Get("/media/companyshow.aspx?flvid=" + shown);
             Assert.Contains(Name(cid), page);
-            Assert.Contains("/Upload/Flv/zz5shown.flv", page);
+            Assert.Contains("/Upload/Flv/zzshown.flv", page);
 
             site.Get("/media/companyshow.aspx?flvid=" + hidden);
             Assert.Equal("/company/login.aspx", site.Response.Headers.Location.OriginalString);
