@@ -10,8 +10,8 @@ run=$root/.run/$PORT
 [ "${SKIP_SETUP:-}" = 1 ] || "$root/scripts/setup.sh"
 [ "${SKIP_BUILD:-}" = 1 ] || dotnet build "$root/Ixrovel.sln" -nologo -v q
 "$root/scripts/stop.sh" >/dev/null 2>&1 || true
-mkdir -p "$run" "$root/001_IxrovelWeb/src/Upload/Flv"
-web=$root/001_IxrovelWeb/src
+mkdir -p "$run" "$root/Ixrovel.Web/src/Upload/Flv"
+web=$root/Ixrovel.Web/src
 cat > "$run/nginx.conf" <<CONF
 pid $run/nginx.pid;
 error_log $run/nginx-error.log;

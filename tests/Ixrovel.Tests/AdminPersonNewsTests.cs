@@ -114,15 +114,15 @@ namespace Ixrovel.Tests
             return boxes[boxes.Count - 1].Groups[1].Value;
         }
 
-        /// <summary>The site's web root, 001_IxrovelWeb/src of this repository.</summary>
+        /// <summary>The site's web root, Ixrovel.Web/src of this repository.</summary>
         private static string WebRoot()
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "001_IxrovelWeb")))
+            while (!Directory.Exists(Path.Combine(dir, "Ixrovel.Web")))
             {
                 dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
             }
-            return Path.Combine(dir, "001_IxrovelWeb", "src");
+            return Path.Combine(dir, "Ixrovel.Web", "src");
         }
     }
 }
