@@ -83,12 +83,12 @@ namespace Ixrovel.Tests
             Assert.Contains("添加到图片新闻成功", site.PostBack(NewTop, page, Box(page, first), "on", "btn_Hot", "设为热点"));
             Assert.Equal(5, Convert.ToInt32(Site.Sql("select hot from information where informationid = " + id)));
 
-            string html = Path.Combine(WebRoot(), "news", id + ".html");
-            Directory.CreateDirectory(Path.GetDirectoryName(html));
-            File.WriteAllText(html, "news");
+            string staticPage = Path.Combine(WebRoot(), "news", id + ".html");
+            Directory.CreateDirectory(Path.GetDirectoryName(staticPage));
+            File.WriteAllText(staticPage, "news");
             Assert.Contains("删除成功", site.PostBack(NewTop, page, Box(page, first), "on", "btn_Delete", "删除"));
             Assert.Equal(0, Convert.ToInt32(Site.Sql("select count(*) from information where informationid = " + id)));
-            Assert.False(File.Exists(html));
+            Assert.False(File.Exists(staticPage));
         }
 
         /// <summary>Inserts a person of the site with this "ShowmeFlag, ShowmeEndDate" and returns its unique name.</summary>
