@@ -68,8 +68,8 @@ namespace Ixrovel.Model
             PropertyInfo[] propertyInfoArr = obj.GetType().GetProperties();
             for (int i = 0; i < propertyInfoArr.Length; i++)
             {
-                object obj1 = propertyInfoArr[i].GetValue(obj, null);
-                if (obj1 != null)
+                object value = propertyInfoArr[i].GetValue(obj, null);
+                if (value != null)
                 {
                     T paramData = new T();
                     paramData.Value = propertyInfoArr[i].GetValue(obj, null);
@@ -79,8 +79,7 @@ namespace Ixrovel.Model
                     param.Add(paramData);
                 }
             }
-            T[] paramList = param.ToArray();
-            return paramList;
+            return param.ToArray();
         }
         /// <summary>
         /// 将DataTable转换成泛型集合
@@ -198,8 +197,7 @@ namespace Ixrovel.Model
                     paramData.ParameterName = "@" + key;
                     param.Add(paramData);
             }
-            T[] paramList = param.ToArray();
-            return paramList;
+            return param.ToArray();
         }
     }
 }
