@@ -31,15 +31,15 @@ namespace Ixrovel.Web.ComPany
             {
                 base.Response.Redirect("/Default.aspx");
             }
-            int loginName = Convert.ToInt32(base.Session["ComAccount"]);
-            dbh.AddParameter("@ID", loginName);
+            int companyId = Convert.ToInt32(base.Session["ComAccount"]);
+            dbh.AddParameter("@ID", companyId);
             Ixrovel.Model.Ixrovel_Company_Info info = dbh.Select<Ixrovel.Model.Ixrovel_Company_Info>("proc_ixrovel_company_info")[0];
             // UserSetting is a comma-separated list, and only an exact entry "23" matches, so "
             // 23" with a space does not.
-            string[] strArray = info.UserSetting.Split(new char[] { ',' });
-            for (int i = 0; i < strArray.Length; i++)
+            string[] settings = info.UserSetting.Split(new char[] { ',' });
+            for (int i = 0; i < settings.Length; i++)
             {
-                if (strArray[i] == "23")
+                if (settings[i] == "23")
                 {
                     bFlag = true;
                     break;
@@ -51,7 +51,7 @@ namespace Ixrovel.Web.ComPany
                 if (base.Request.HttpMethod.Equals("POST"))
                 {
                     string fileName;
-                    int num2;
+                    int rows;
                     if (base.Request["action"].ToString().Equals("upflash"))
                     {
                         HttpPostedFile uploadedFile = base.Request.Files[0];
@@ -62,8 +62,8 @@ namespace Ixrovel.Web.ComPany
                             // The extension keeps its dot and is lower-cased, so "Clip.SWF" gives
                             // ".swf"; a name without a dot gives an empty extension, which fails
                             // the type check.
-                            string str2 = (dot < 0) ? "" : fileName.Substring(dot, fileName.Length - dot).ToLower();
-                            if ((str2 != ".flv") && (str2 != ".swf"))
+                            string extension = (dot < 0) ? "" : fileName.Substring(dot, fileName.Length - dot).ToLower();
+                            if ((extension != ".flv") && (extension != ".swf"))
                             {
                                 err = "请上传FLV/JPG类型的文件";
                             }
@@ -77,14 +77,14 @@ namespace Ixrovel.Web.ComPany
                             {
                                 // The stored name is the UTC file time plus the extension; the
                                 // client's file name is not kept.
-                                string str3 = DateTime.Now.ToFileTimeUtc().ToString() + str2;
+                                string storedName = DateTime.Now.ToFileTimeUtc().ToString() + extension;
                                 // The file is written before the row is added, so a failed insert
                                 // leaves the file on disk.
-                                uploadedFile.SaveAs(base.Server.MapPath("/Upload/Flv/") + str3);
-                                dbh.AddParameter("@Company_Id", loginName);
-                                dbh.AddParameter("@src", str3);
-                                num2 = dbh.ExecuteNonQuery("proc_ixrovel_company_media_Add");
-                                if (num2 <= 0)
+                                uploadedFile.SaveAs(base.Server.MapPath("/Upload/Flv/") + storedName);
+                                dbh.AddParameter("@Company_Id", companyId);
+                                dbh.AddParameter("@src", storedName);
+                                rows = dbh.ExecuteNonQuery("proc_ixrovel_company_media_Add");
+                                if (rows <= 0)
                                 {
                                     err = "上传视频出错";
                                 }
@@ -101,8 +101,8 @@ namespace Ixrovel.Web.ComPany
                     }
                     else if (base.Request["action"].ToString().Equals("delflash"))
                     {
-                        num2 = dbh.ExecuteNonQuery("delete from ixrovel_company_media where company_id=" + loginName);
-                        if (num2 <= 0)
+                        rows = dbh.ExecuteNonQuery("delete from ixrovel_company_media where company_id=" + companyId);
+                        if (rows <= 0)
                         {
                             err = "移除视频出错";
                         }
@@ -117,10 +117,9 @@ namespace Ixrovel.Web.ComPany
                 {
                     // The current video is looked up only on a non-postback load, and only the
                     // first matching row is used.
-                    int num3 = Convert.ToInt32(dbh.ExecuteScalar("select count(1) from ixrovel_company_media where company_id=" + loginName));
-                    if (num3 > 0)
+                    if (Convert.ToInt32(dbh.ExecuteScalar("select count(1) from ixrovel_company_media where company_id=" + companyId)) > 0)
                     {
-                        this.wcm = dbh.Select<Ixrovel.Model.ixrovel_company_media>("select * from ixrovel_company_media where company_id=" + loginName)[0];
+                        this.wcm = dbh.Select<Ixrovel.Model.ixrovel_company_media>("select * from ixrovel_company_media where company_id=" + companyId)[0];
                     }
                 }
             }
