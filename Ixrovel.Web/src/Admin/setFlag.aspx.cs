@@ -24,8 +24,7 @@ namespace Ixrovel.Web.Admin
             Ixrovel.AppCode.PublicMethod.CheckSetting("00100019", this.Context);
             if (!IsPostBack)
             {
-                  int? tsm = DataHelper.mainInit.Mid;
-                wsf = wad.getFlag(tsm);
+                wsf = wad.getFlag(DataHelper.mainInit.Mid);
             }
             if (Request.HttpMethod == "POST")
             {

@@ -42,16 +42,14 @@ namespace Ixrovel.Web.index
         {
             get
             {
-                string web = DataHelper.webid.ToString();
-                return web;
+                return DataHelper.webid.ToString();
             }
         }
         public String SubId
         {
             get
             {
-                string sub = DataHelper.subid.ToString();
-                return sub;
+                return DataHelper.subid.ToString();
             }
         }
 
@@ -78,8 +76,8 @@ namespace Ixrovel.Web.index
             if (null != dl_PersonResumeNew || null != lbl_resumeCount)
             {
                 int total = 0;
-                UP_Person_GetPersonResumeNew get = new UP_Person_GetPersonResumeNew(WebId, SubId, "", 20);
-                DataTable resumeNews = ib.GetPersonResumeNew(get, out total);
+                UP_Person_GetPersonResumeNew upResume = new UP_Person_GetPersonResumeNew(WebId, SubId, "", 20);
+                DataTable resumeNews = ib.GetPersonResumeNew(upResume, out total);
                 if (null != dl_PersonResumeNew)
                 {
                     dl_PersonResumeNew.DataSource = resumeNews;
@@ -102,10 +100,10 @@ namespace Ixrovel.Web.index
             //急聘职位
             if (null != lit_JobList_Urgent)
             {
-                int hotCount = 0;
-                try { hotCount = Convert.ToInt32(this.lbl_jinji.Text); }
-                catch { hotCount = 10; }
-                UP_ixrovel_Company_Job_BestPagination upBest = new UP_ixrovel_Company_Job_BestPagination(hotCount, 1, this.WebId, this.SubId);
+                int urgentCount = 0;
+                try { urgentCount = Convert.ToInt32(this.lbl_jinji.Text); }
+                catch { urgentCount = 10; }
+                UP_ixrovel_Company_Job_BestPagination upBest = new UP_ixrovel_Company_Job_BestPagination(urgentCount, 1, this.WebId, this.SubId);
                 lit_JobList_Urgent.DataSource = ib.GetCompanyJobBestPagination(upBest);
                 lit_JobList_Urgent.DataBind();
             }
@@ -235,26 +233,26 @@ namespace Ixrovel.Web.index
         //登录操作
         void Action()
         {
-            int infoId;
-            string sqlStr = Request["textfield"];
+            int personId;
+            string userName = Request["textfield"];
             string pwdStr = Request["textfield2"];
-            if (string.IsNullOrEmpty(sqlStr) || string.IsNullOrEmpty(pwdStr))
+            if (string.IsNullOrEmpty(userName) || string.IsNullOrEmpty(pwdStr))
             {
                 WebMessageBox.Show("登陆信息不完整");
             }
-            sqlStr = PublicMethod.FiltrateSql(sqlStr);
+            userName = PublicMethod.FiltrateSql(userName);
             switch (Request["select"])
             {
                 //个人登陆
                 case "1":
                     //密码加密
                     pwdStr = FormsAuthentication.HashPasswordForStoringInConfigFile(pwdStr, "MD5");
-                    if (ib.Login(sqlStr, pwdStr, out infoId))
+                    if (ib.Login(userName, pwdStr, out personId))
                     {
-                        Session["personId"] = infoId;
+                        Session["personId"] = personId;
 
                         SynchronizationData sd = new SynchronizationData();
-                        Uri url = sd.Login(sqlStr, Request["jumpType"]);
+                        Uri url = sd.Login(userName, Request["jumpType"]);
                         if (url != null)
                         {
                             Response.Redirect(url.ToString() + "Person/default.aspx", true);
