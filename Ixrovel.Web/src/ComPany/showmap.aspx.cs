@@ -48,7 +48,7 @@ namespace Ixrovel.Web.ComPany
             {
                 // An empty setting throws instead of showing the message below.
                 if (string.IsNullOrEmpty(info.UserSetting) ) throw new Exception("不允许此操作");
-                bool isOwner = false;
+                bool hasMapSetting = false;
                 string[] arr = info.UserSetting.Split(',');
                 for (int i = 0; i < arr.Length; i++)
                 {
@@ -56,11 +56,11 @@ namespace Ixrovel.Web.ComPany
                     // integer as text exactly, so entries with spaces never match.
                     if (arr[i] == ((int)Ixrovel.Model.Enums.CompanySettingFlag.MapCompany).ToString())
                     {
-                        isOwner = true;
+                        hasMapSetting = true;
                         break;
                     }
                 }
-                if (!isOwner)
+                if (!hasMapSetting)
                 {
                     WebMessageBox.Show("不允许此操作", DataHelper._mainInit.WebDomain + "P/ECommerce.aspx");
                 }

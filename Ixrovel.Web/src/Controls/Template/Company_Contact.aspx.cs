@@ -180,7 +180,7 @@ namespace Ixrovel.Web.Controls.Template
             // Items must equal "2" exactly: "1,2" gives true, "12,3" gives false.
             foreach (string s in str.Split(','))
             {
-                if (s == "2")
+                if (s == ((int)Ixrovel.Model.Enums.CompanySettingFlag.MapCompany).ToString())
                 {
                     flag = true;
                     break;
