@@ -13,7 +13,7 @@ namespace Ixrovel.Model.Proc
         // 猎头ID
         private String _heaid;
         // 返回值
-        private int? _rv;
+        private int? _returnValue;
 
         /// <summary>
         /// Perid
@@ -44,8 +44,8 @@ namespace Ixrovel.Model.Proc
         [Ixrovel.DAL.Column(IsOutput = true, Name = "@ReturnValue", Length = 4)]
         public int? ReturnValue
         {
-            set { _rv = value; }
-            get { return _rv; }
+            set { _returnValue = value; }
+            get { return _returnValue; }
         }
 
         public UP_HeadHunt_ToApply()

@@ -86,17 +86,17 @@ public string Subid
   { _subid=_subid.Substring(0,10); }
   }
    }
-private int? _prv_ret_val;
+private int? _returnValue;
 /// <summary>
 /// RetVal 
 /// </summary>
 [Ixrovel.DAL.Column(IsOutput=3,Name="@ReturnValue",Length=4)]
 public int? ReturnValue
   {
-  get {return _prv_ret_val;}
+  get {return _returnValue;}
   set
   {
-  _prv_ret_val=value;
+  _returnValue=value;
   }
    }
 #endregion
