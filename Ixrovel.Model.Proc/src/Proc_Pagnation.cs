@@ -31,8 +31,7 @@ namespace Ixrovel.Model.Proc
                 this._sql = value;
                 // Longer text is cut to 2000 characters, so 2100 characters keep the first 2000.
                 // Null stays null.
-                bool flag = value != null && this._sql.Length > 2000;
-                if (flag)
+                if (value != null && this._sql.Length > 2000)
                 {
                     this._sql = this._sql.Substring(0, 2000);
                 }

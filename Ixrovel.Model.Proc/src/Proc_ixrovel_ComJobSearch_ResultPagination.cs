@@ -30,8 +30,7 @@ namespace Ixrovel.Model.Proc
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                string str = this.jobtype;
-                return str;
+                return this.jobtype;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -53,8 +52,7 @@ namespace Ixrovel.Model.Proc
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                string str = this.trade;
-                return str;
+                return this.trade;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -77,8 +75,7 @@ namespace Ixrovel.Model.Proc
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                string str = this.workplace;
-                return str;
+                return this.workplace;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -97,8 +94,7 @@ namespace Ixrovel.Model.Proc
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                string str = this.competence;
-                return str;
+                return this.competence;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -117,8 +113,7 @@ namespace Ixrovel.Model.Proc
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                string str = this.jobProperty;
-                return str;
+                return this.jobProperty;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -137,8 +132,7 @@ namespace Ixrovel.Model.Proc
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                string str = this.webid;
-                return str;
+                return this.webid;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -161,8 +155,7 @@ namespace Ixrovel.Model.Proc
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                string str = this.startDate;
-                return str;
+                return this.startDate;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -181,8 +174,7 @@ namespace Ixrovel.Model.Proc
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                string str = this.endDate;
-                return str;
+                return this.endDate;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -205,8 +197,7 @@ namespace Ixrovel.Model.Proc
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                string str = this.key;
-                return str;
+                return this.key;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -229,8 +220,7 @@ namespace Ixrovel.Model.Proc
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                int? nullable = this.pagesize;
-                return nullable;
+                return this.pagesize;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -245,8 +235,7 @@ namespace Ixrovel.Model.Proc
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                int? nullable = this.pageindex;
-                return nullable;
+                return this.pageindex;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -265,8 +254,7 @@ namespace Ixrovel.Model.Proc
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                int? nullable = this.output;
-                return nullable;
+                return this.output;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -284,8 +272,7 @@ namespace Ixrovel.Model.Proc
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                string str = this.subid;
-                return str;
+                return this.subid;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -308,8 +295,7 @@ namespace Ixrovel.Model.Proc
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                int? nullable = this.returnValue;
-                return nullable;
+                return this.returnValue;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set

@@ -23,8 +23,7 @@ namespace Ixrovel.Model.Proc
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                int? nullable = this.comid;
-                return nullable;
+                return this.comid;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -39,8 +38,7 @@ namespace Ixrovel.Model.Proc
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                int? nullable = this.levelid;
-                return nullable;
+                return this.levelid;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -55,8 +53,7 @@ namespace Ixrovel.Model.Proc
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                string str = this.vOid;
-                return str;
+                return this.vOid;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -78,8 +75,7 @@ namespace Ixrovel.Model.Proc
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                string str = this.vMid;
-                return str;
+                return this.vMid;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -99,8 +95,7 @@ namespace Ixrovel.Model.Proc
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                decimal? nullable = this.vAmount;
-                return nullable;
+                return this.vAmount;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -115,8 +110,7 @@ namespace Ixrovel.Model.Proc
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                string str = this.memo;
-                return str;
+                return this.memo;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -139,8 +133,7 @@ namespace Ixrovel.Model.Proc
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                int? nullable = this.returnValue;
-                return nullable;
+                return this.returnValue;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set

@@ -28,8 +28,7 @@ namespace Ixrovel.Model.Proc
             {
                 this._where = value;
                 // Text past 500 characters is dropped, so 600 characters keep the first 500.
-                bool flag = value != null && this._where.Length > 500;
-                if (flag)
+                if (value != null && this._where.Length > 500)
                 {
                     this._where = this._where.Substring(0, 500);
                 }

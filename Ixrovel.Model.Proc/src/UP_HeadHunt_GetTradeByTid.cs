@@ -28,8 +28,7 @@ namespace Ixrovel.Model.Proc
                 this._tid = value;
                 // Over-long values are cut rather than rejected, so a 25-character tid becomes its
                 // first 20 characters. Null stays null.
-                bool flag = value != null && this._tid.Length > 20;
-                if (flag)
+                if (value != null && this._tid.Length > 20)
                 {
                     this._tid = this._tid.Substring(0, 20);
                 }

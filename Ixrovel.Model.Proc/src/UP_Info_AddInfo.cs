@@ -47,8 +47,7 @@ namespace Ixrovel.Model.Proc
             {
                 this._title = value;
                 // A 250-character title keeps its first 200 characters. Null is kept as null.
-                bool flag = value != null && this._title.Length > 200;
-                if (flag)
+                if (value != null && this._title.Length > 200)
                 {
                     this._title = this._title.Substring(0, 200);
                 }
@@ -111,8 +110,7 @@ namespace Ixrovel.Model.Proc
             {
                 this._author = value;
                 // Text longer than 100 characters keeps its first 100.
-                bool flag = value != null && this._author.Length > 100;
-                if (flag)
+                if (value != null && this._author.Length > 100)
                 {
                     this._author = this._author.Substring(0, 100);
                 }
@@ -130,8 +128,7 @@ namespace Ixrovel.Model.Proc
             {
                 this._newFrom = value;
                 // A 520-character source keeps its first 500 characters.
-                bool flag = value != null && this._newFrom.Length > 500;
-                if (flag)
+                if (value != null && this._newFrom.Length > 500)
                 {
                     this._newFrom = this._newFrom.Substring(0, 500);
                 }
@@ -148,8 +145,7 @@ namespace Ixrovel.Model.Proc
             set
             {
                 this._tc = value;
-                bool flag = value != null && this._tc.Length > 100;
-                if (flag)
+                if (value != null && this._tc.Length > 100)
                 {
                     this._tc = this._tc.Substring(0, 100);
                 }
@@ -166,8 +162,7 @@ namespace Ixrovel.Model.Proc
             set
             {
                 this._typeName = value;
-                bool flag = value != null && this._typeName.Length > 100;
-                if (flag)
+                if (value != null && this._typeName.Length > 100)
                 {
                     this._typeName = this._typeName.Substring(0, 100);
                 }
@@ -225,8 +220,7 @@ namespace Ixrovel.Model.Proc
                 this._time = value;
                 // Time is a string, not a DateTime, so whatever format is given is kept, up to 50
                 // characters.
-                bool flag = value != null && this._time.Length > 50;
-                if (flag)
+                if (value != null && this._time.Length > 50)
                 {
                     this._time = this._time.Substring(0, 50);
                 }
@@ -244,8 +238,7 @@ namespace Ixrovel.Model.Proc
             {
                 this._wibid = value;
                 // Limit of 10, the same as Subid below.
-                bool flag = value != null && this._wibid.Length > 10;
-                if (flag)
+                if (value != null && this._wibid.Length > 10)
                 {
                     this._wibid = this._wibid.Substring(0, 10);
                 }
@@ -279,8 +272,7 @@ namespace Ixrovel.Model.Proc
             {
                 this._subid = value;
                 // Text longer than 10 characters keeps its first 10.
-                bool flag = value != null && this._subid.Length > 10;
-                if (flag)
+                if (value != null && this._subid.Length > 10)
                 {
                     this._subid = this._subid.Substring(0, 10);
                 }

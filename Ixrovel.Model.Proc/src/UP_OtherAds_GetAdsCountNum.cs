@@ -29,8 +29,7 @@ namespace Ixrovel.Model.Proc
             {
                 this._webid = value;
                 // "123456" becomes "12345". Null is kept as null.
-                bool flag = value != null && this._webid.Length > 5;
-                if (flag)
+                if (value != null && this._webid.Length > 5)
                 {
                     this._webid = this._webid.Substring(0, 5);
                 }
@@ -48,8 +47,7 @@ namespace Ixrovel.Model.Proc
             {
                 this._subid = value;
                 // Same rule with a limit of 10, matching Length on the attribute.
-                bool flag = value != null && this._subid.Length > 10;
-                if (flag)
+                if (value != null && this._subid.Length > 10)
                 {
                     this._subid = this._subid.Substring(0, 10);
                 }

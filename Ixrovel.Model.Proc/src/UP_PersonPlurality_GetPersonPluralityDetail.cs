@@ -17,8 +17,7 @@ namespace Ixrovel.Model.Proc
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                string objA = this.M_Pluid;
-                return objA;
+                return this.M_Pluid;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set

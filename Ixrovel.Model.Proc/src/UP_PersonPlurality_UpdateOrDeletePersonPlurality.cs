@@ -35,8 +35,7 @@ namespace Ixrovel.Model.Proc
                 this._type = value;
                 // Null stays null and an empty string stays empty. Only text over 50 characters is
                 // shortened, keeping the first 50.
-                bool flag = value != null && this._type.Length > 50;
-                if (flag)
+                if (value != null && this._type.Length > 50)
                 {
                     this._type = this._type.Substring(0, 50);
                 }
@@ -55,8 +54,7 @@ namespace Ixrovel.Model.Proc
                 this._pluids = value;
                 // Keep this limit equal to Length in the attribute above. A 620-character list
                 // keeps its first 500 characters, and the rest is dropped without error.
-                bool flag = value != null && this._pluids.Length > 500;
-                if (flag)
+                if (value != null && this._pluids.Length > 500)
                 {
                     this._pluids = this._pluids.Substring(0, 500);
                 }
@@ -73,8 +71,7 @@ namespace Ixrovel.Model.Proc
             set
             {
                 this._value = value;
-                bool flag = value != null && this._value.Length > 10;
-                if (flag)
+                if (value != null && this._value.Length > 10)
                 {
                     this._value = this._value.Substring(0, 10);
                 }

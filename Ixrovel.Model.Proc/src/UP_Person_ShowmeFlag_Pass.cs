@@ -18,8 +18,7 @@ namespace Ixrovel.Model.Proc
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                string objA = this.M_PeridChain;
-                return objA;
+                return this.M_PeridChain;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set

@@ -20,8 +20,7 @@ namespace Ixrovel.Model.Proc
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                string objA = this.M_Gn;
-                return objA;
+                return this.M_Gn;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -41,8 +40,7 @@ namespace Ixrovel.Model.Proc
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                string objA = this.M_Stig;
-                return objA;
+                return this.M_Stig;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
