@@ -68,7 +68,7 @@ namespace Ixrovel.Web.Plurality
             model.ValidityDays = int.Parse(Request.Form["Dropdown_ValidityDays"]);
             model.Treatment = Ixrovel.AppCode.PublicMethod.FiltrateSql(Request.Form["txt_Treatment"]);
 
-            model.MyDesc = Ixrovel.AppCode.PublicMethod.FiltrateSql(Request.Form["txt_MyDesc"]).Replace("<script", "<<script").Replace("/script>", "//script>");
+            model.MyDesc = Ixrovel.AppCode.PublicMethod.FiltrateSql(Request.Form["txt_MyDesc"]).Replace("<script", "&lt;script").Replace("/script>", "//script>");
             model.Linkman = Ixrovel.AppCode.PublicMethod.FiltrateSql(Request.Form["txt_LinkMan"]);
             model.Phone = Ixrovel.AppCode.PublicMethod.FiltrateSql(Request.Form["txt_Phone"]);
             model.Email = Ixrovel.AppCode.PublicMethod.FiltrateSql(Request.Form["txt_Email"]);
